@@ -773,7 +773,7 @@ namespace TorteRel
                 
                 // Helvetica with the CP1254 code page covers the Turkish letters in the labels.
                 // The font is not embedded, so the reader program supplies the glyphs.
-                BaseFont baseFont = BaseFont.CreateFont(BaseFont.HELVETICA, BaseFont.CP1254, BaseFont.NOT_EMBEDDED);
+                BaseFont baseFont = BaseFont.CreateFont(BaseFont.HELVETICA, "Cp1254", BaseFont.NOT_EMBEDDED);
                 iTextSharp.text.Font fontEnter = new iTextSharp.text.Font(baseFont, 12);
                 iTextSharp.text.Font fontstr = new iTextSharp.text.Font(baseFont, 12);
 
@@ -845,7 +845,7 @@ namespace TorteRel
                     content.SetFontAndSize(baseFont, 12);
                     content.SetTextMatrix(225, 550);
                     content.ShowText(rm.GetString("klemenskapakgrup", cultureInfo));
-                    contentsUnder.SetLineWidth(0.5);
+                    contentsUnder.SetLineWidth(0.5f);
                     contentsUnder.MoveTo(200, 547);
                     contentsUnder.LineTo(360, 547);
                     // Each entry is drawn 15 points lower than the previous one, so the first
@@ -878,11 +878,11 @@ namespace TorteRel
 
                     // The underlines at y = 377 and y = 337 sit 3 points below the headings at y =
                     // 380 and y = 340.
-                    contentsUnder.SetLineWidth(0.5);
+                    contentsUnder.SetLineWidth(0.5f);
                     contentsUnder.MoveTo(240, 377);
                     contentsUnder.LineTo(310, 377);
 
-                    contentsUnder.SetLineWidth(0.5);
+                    contentsUnder.SetLineWidth(0.5f);
                     contentsUnder.MoveTo(215, 337);
                     contentsUnder.LineTo(335, 337);
 
@@ -902,7 +902,7 @@ namespace TorteRel
 
                 content.SetTextMatrix(215, 650);
                 content.ShowText(rm.GetString("aktifenerjigrup", cultureInfo));
-                contentsUnder.SetLineWidth(0.5);
+                contentsUnder.SetLineWidth(0.5f);
                 contentsUnder.MoveTo(200, 647);
                 contentsUnder.LineTo(365, 647);
 
@@ -942,11 +942,11 @@ namespace TorteRel
                     content.SetTextMatrix(50, 475);
                     content.ShowText(rm.GetString("aktiftabNeg", cultureInfo) + "     :" + ToplamNT);
 
-                    contentsUnder.SetLineWidth(0.5);
+                    contentsUnder.SetLineWidth(0.5f);
                     contentsUnder.MoveTo(240, 552);
                     contentsUnder.LineTo(310, 552);
 
-                    contentsUnder.SetLineWidth(0.5);
+                    contentsUnder.SetLineWidth(0.5f);
                     contentsUnder.MoveTo(215, 512);
                     contentsUnder.LineTo(335, 512);
                 }
@@ -960,7 +960,7 @@ namespace TorteRel
                 content.ShowText("Ornek Mah. Deneme Sokak No:1 Merkez\\SEHIR");
                 content.SetTextMatrix(260, 30);
                 content.ShowText("Tel:(000) 000 00 00 Fax:(000) 000 00 01");
-                contentsUnder.SetLineWidth(0.5);
+                contentsUnder.SetLineWidth(0.5f);
                 // This underline belongs to the general-details heading drawn at y = 755.
                 contentsUnder.MoveTo(215, 752);
                 contentsUnder.LineTo(345, 752);
@@ -969,7 +969,7 @@ namespace TorteRel
                 // the underlines above, is painted by the single Stroke call below. Any line added
                 // after that Stroke would not be drawn.
                 contentsUnder.SetLineWidth(1);
-                contentsUnder.SetColorStroke(BaseColor.BLACK);
+                contentsUnder.SetColorStroke(BaseColor.Black);
                 // PageSize.A4.Height - 760 = 842 - 760 = 82, so this full-width rule sits just
                 // above the footer and logo.
                 contentsUnder.MoveTo(590, PageSize.A4.Height - 760);
@@ -981,7 +981,7 @@ namespace TorteRel
 
                 // The relative path is resolved against the current working directory. If the file
                 // is not there, GetInstance throws, and no PDF is offered for saving.
-                iTextSharp.text.Image gif = iTextSharp.text.Image.GetInstance("logo.jpg");
+                iTextSharp.text.Image gif = iTextSharp.text.Image.GetInstance(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "logo.jpg"));
                 // Scales the logo to fit inside a 200 x 60 point box while keeping its aspect
                 // ratio.
                 gif.ScaleToFit(200f, 60f);

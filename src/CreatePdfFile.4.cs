@@ -47,7 +47,7 @@ namespace TorteRel
             // CP1254 is the Turkish Windows code page, which lets the hard-coded labels with İ, Ş,
             // Ğ and Ü be drawn with Helvetica. Characters outside that page cannot be shown with
             // this font.
-            BaseFont bf = BaseFont.CreateFont(BaseFont.HELVETICA, BaseFont.CP1254, false);
+            BaseFont bf = BaseFont.CreateFont(BaseFont.HELVETICA, "Cp1254", false);
             Font FontSmall = new Font(bf, 12, Font.NORMAL);
             Font FontNormal = new Font(bf, 12, Font.NORMAL);
             document.Open();
@@ -70,7 +70,7 @@ namespace TorteRel
             cb.ShowText("GENEL BİLGİLER ");
             // This width is not the one used when the path is finally stroked (see the Stroke at
             // the page end).
-            cb1.SetLineWidth(0.5);
+            cb1.SetLineWidth(0.5f);
             cb1.MoveTo(215, 752);
             cb1.LineTo(345, 752);
             cb.SetFontAndSize(bf, 9);
@@ -128,7 +128,7 @@ namespace TorteRel
             cb.SetFontAndSize(bf, 12);
             cb.SetTextMatrix(240, 660);
             cb.ShowText("Tarife Bilgileri");
-            cb1.SetLineWidth(0.5);
+            cb1.SetLineWidth(0.5f);
             cb1.MoveTo(210, 657);
             cb1.LineTo(340, 657);
             cb.SetFontAndSize(bf, 9);
@@ -181,7 +181,7 @@ namespace TorteRel
             cb.SetFontAndSize(bf, 12);
             cb.SetTextMatrix(200, 495);
             cb.ShowText("GERİYE DÖNÜK DEMANT BİLGİLERİ");
-            cb1.SetLineWidth(0.5);
+            cb1.SetLineWidth(0.5f);
             cb1.MoveTo(160, 492);
             cb1.LineTo(400, 492);
             cb.SetFontAndSize(bf, 9);
@@ -226,7 +226,7 @@ namespace TorteRel
                 cb.ShowText("GÜNCEL VE GERİYE DÖNÜK");
                 cb.SetTextMatrix(200,373);
                 cb.ShowText("KLEMENS KAPAĞI BİLGİLERİ");
-                cb1.SetLineWidth(0.5);
+                cb1.SetLineWidth(0.5f);
                 cb1.MoveTo(150, 370);
                 cb1.LineTo(420, 370);
                 cb.SetFontAndSize(bf, 9);
@@ -293,14 +293,14 @@ namespace TorteRel
             cb.SetTextMatrix(260,30);
             cb.ShowText("Tel:(000) 000 00 00 Fax:(000) 000 00 01");
             cb1.SetLineWidth(1f);
-            cb1.SetColorStroke(iTextSharp.text.BaseColor.BLACK);
+            cb1.SetColorStroke(iTextSharp.text.BaseColor.Black);
             // A4 height minus 760 puts the footer rule at y = 82, just above the logo (y = 25, at
             // most 60 high) and the address lines at 50 and 30.
             cb1.MoveTo(590,PageSize.A4.Height-760);
             cb1.LineTo(25,PageSize.A4.Height-760);
             // The file is read relative to the working directory. If it is missing, GetInstance
             // throws and no report is produced.
-            Image logo = Image.GetInstance("logo.jpg");
+            Image logo = Image.GetInstance(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "logo.jpg"));
             logo.ScaleToFit(200f, 60f);
             logo.SetAbsolutePosition(50, 25);
             // Adding the image at an absolute position keeps it at the page foot regardless of the
@@ -318,7 +318,7 @@ namespace TorteRel
             cb.SetFontAndSize(bf, 12);
             cb.SetTextMatrix(150, 800);
             cb.ShowText("GÜNCEL VE GERİYE DÖNÜK AKTİF ENERJİ BİLGİLERİ (+T)");
-            cb1.SetLineWidth(0.5);
+            cb1.SetLineWidth(0.5f);
             cb1.MoveTo(50, 797);
             cb1.LineTo(550, 797);
             cb.SetFontAndSize(bf, 9);
@@ -548,7 +548,7 @@ namespace TorteRel
                 cb.SetFontAndSize(bf, 12);
                 cb.SetTextMatrix(150, 570);
                 cb.ShowText("GÜNCEL VE GERİYE DÖNÜK AKTİF ENERJİ BİLGİLERİ (-T)");
-                cb1.SetLineWidth(0.5);
+                cb1.SetLineWidth(0.5f);
                 cb1.MoveTo(50, 567);
                 cb1.LineTo(550, 567);
                 cb.SetFontAndSize(bf, 9);
@@ -769,7 +769,7 @@ namespace TorteRel
             cb.SetTextMatrix(260, 30);
             cb.ShowText("Tel:(000) 000 00 00 Fax:(000) 000 00 01");
             cb1.SetLineWidth(1f);
-            cb1.SetColorStroke(iTextSharp.text.BaseColor.BLACK);
+            cb1.SetColorStroke(iTextSharp.text.BaseColor.Black);
             cb1.MoveTo(590, PageSize.A4.Height - 760);
             cb1.LineTo(25, PageSize.A4.Height - 760);
             logo.ScaleToFit(200f, 60f);
@@ -787,7 +787,7 @@ namespace TorteRel
                 cb.SetFontAndSize(bf, 12);
                 cb.SetTextMatrix(150, 800);
                 cb.ShowText("GÜNCEL VE GERİYE DÖNÜK KLEMENS BİLGİLERİ");
-                cb1.SetLineWidth(0.5);
+                cb1.SetLineWidth(0.5f);
                 cb1.MoveTo(50, 797);
                 cb1.LineTo(550, 797);
                 // Adding 12 lets the headings subtract 1 to 12 from the current month and still
@@ -975,7 +975,7 @@ namespace TorteRel
                 cb.SetTextMatrix(260, 30);
                 cb.ShowText("Tel:(000) 000 00 00 Fax:(000) 000 00 01");
                 cb1.SetLineWidth(1f);
-                cb1.SetColorStroke(iTextSharp.text.BaseColor.BLACK);
+                cb1.SetColorStroke(iTextSharp.text.BaseColor.Black);
                 cb1.MoveTo(590, PageSize.A4.Height - 760);
                 cb1.LineTo(25, PageSize.A4.Height - 760);
                 logo.ScaleToFit(200f, 60f);
@@ -997,7 +997,7 @@ namespace TorteRel
                 dateTime = DateTime.Now;
                 var ayi = 0;
                 cb.ShowText("GÜNCEL VE GERİYE DÖNÜK MANYETİK BİLGİLERİ");
-                cb1.SetLineWidth(0.5);
+                cb1.SetLineWidth(0.5f);
                 cb1.MoveTo(50, 797);
                 cb1.LineTo(600, 797);
                 ayi = dateTime.Month + 12;
@@ -1115,12 +1115,12 @@ namespace TorteRel
                 cb.SetTextMatrix(260, 30);
                 cb.ShowText("Tel:(000) 000 00 00 Fax:(000) 000 00 01");
                 cb1.SetLineWidth(1f);
-                cb1.SetColorStroke(iTextSharp.text.BaseColor.BLACK);
+                cb1.SetColorStroke(iTextSharp.text.BaseColor.Black);
                 cb1.MoveTo(590, PageSize.A4.Height - 760);
                 cb1.LineTo(25, PageSize.A4.Height - 760);
                 // The logo is loaded again from disk here; the other pages re-add the instance
                 // loaded on the first page.
-                logo = Image.GetInstance("logo.jpg");
+                logo = Image.GetInstance(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "logo.jpg"));
                 logo.ScaleToFit(200f, 60f);
                 logo.SetAbsolutePosition(50, 25);
                 document.Add(logo);
@@ -1134,7 +1134,7 @@ namespace TorteRel
                 cb.SetFontAndSize(bf, 12);
                 cb.SetTextMatrix(150, 800);
                 cb.ShowText("GÜNCEL VE GERİYE DÖNÜK MANYETİK BİLGİLERİ");
-                cb1.SetLineWidth(0.5);
+                cb1.SetLineWidth(0.5f);
                 cb1.MoveTo(50, 797);
                 cb1.LineTo(600, 797);
                 // Recomputed from the same dateTime, so it gives the same base as on the previous
@@ -1213,7 +1213,7 @@ namespace TorteRel
                 cb.SetTextMatrix(260, 30);
                 cb.ShowText("Tel:(000) 000 00 00 Fax:(000) 000 00 01");
                 cb1.SetLineWidth(1f);
-                cb1.SetColorStroke(iTextSharp.text.BaseColor.BLACK);
+                cb1.SetColorStroke(iTextSharp.text.BaseColor.Black);
                 cb1.MoveTo(590, PageSize.A4.Height - 760);
                 cb1.LineTo(25, PageSize.A4.Height - 760);
                 logo.ScaleToFit(200f, 60f);

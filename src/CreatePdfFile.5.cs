@@ -83,7 +83,7 @@ namespace TorteRel
                 cb.SetFontAndSize(temelFont1, 12);
                 cb.SetTextMatrix(230, 755);
                 cb.ShowText("GENEL BİLGİLER ");
-                cb1.SetLineWidth(0.5);
+                cb1.SetLineWidth(0.5f);
                 cb1.MoveTo(215, 752);
                 cb1.LineTo(345, 752);
                 cb.SetFontAndSize(temelFont1, 9);
@@ -140,7 +140,7 @@ namespace TorteRel
                 cb.SetFontAndSize(temelFont1, 12);
                 cb.SetTextMatrix(240, 660);
                 cb.ShowText("Tarife Bilgileri");
-                cb1.SetLineWidth(0.5);
+                cb1.SetLineWidth(0.5f);
                 cb1.MoveTo(210, 657);
                 cb1.LineTo(340, 657);
                 cb.SetFontAndSize(temelFont1, 9);
@@ -188,7 +188,7 @@ namespace TorteRel
                 cb.SetFontAndSize(temelFont1, 12);
                 cb.SetTextMatrix(180, 495);
                 cb.ShowText("GERİYE DÖNÜK DEMANT BİLGİLERİ");
-                cb1.SetLineWidth(0.5);
+                cb1.SetLineWidth(0.5f);
                 cb1.MoveTo(160, 492);
                 cb1.LineTo(400, 492);
                 cb.SetFontAndSize(temelFont1, 9);
@@ -259,7 +259,7 @@ namespace TorteRel
                     cb.ShowText("GÜNCEL VE GERİYE DÖNÜK");
                     cb.SetTextMatrix(75, 373);
                     cb.ShowText("KLEMENS KAPAĞI BİLGİLERİ");
-                    cb1.SetLineWidth(0.5);
+                    cb1.SetLineWidth(0.5f);
                     cb1.MoveTo(50, 370);
                     cb1.LineTo(270, 370);
                     cb.SetFontAndSize(temelFont1, 9);
@@ -324,7 +324,7 @@ namespace TorteRel
                     cb.SetFontAndSize(temelFont1, 12);
                     cb.SetTextMatrix(300, 373);
                     cb.ShowText("DEMANT RESETLEME BİLGİLERİ");
-                    cb1.SetLineWidth(0.5);
+                    cb1.SetLineWidth(0.5f);
                     cb1.MoveTo(290, 370);
                     cb1.LineTo(525, 370);
                     cb.SetFontAndSize(temelFont1, 9);
@@ -390,7 +390,7 @@ namespace TorteRel
                     cb.SetFontAndSize(temelFont1, 12);
                     cb.SetTextMatrix(180, 373);
                     cb.ShowText("DEMANT RESETLEME BİLGİLERİ");
-                    cb1.SetLineWidth(0.5);
+                    cb1.SetLineWidth(0.5f);
                     cb1.MoveTo(160, 370);
                     cb1.LineTo(400, 370);
                     cb.SetFontAndSize(temelFont1, 9);
@@ -459,11 +459,11 @@ namespace TorteRel
                 cb.SetTextMatrix(260, 30);
                 cb.ShowText("Tel:(0000) 000 00 00 Fax:(0000) 000 00 01");
                 cb1.SetLineWidth(1);
-                cb1.SetColorStroke(BaseColor.BLACK);
+                cb1.SetColorStroke(BaseColor.Black);
                 cb1.MoveTo(590, PageSize.A4.Height - 760);
                 cb1.LineTo(25, PageSize.A4.Height - 760);
                 //bottom
-                Image img = Image.GetInstance("logo.jpg");
+                Image img = Image.GetInstance(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "logo.jpg"));
                 img.ScaleToFit(200, 60);
                 img.SetAbsolutePosition(50, 25);
                 document.Add(img);
@@ -481,7 +481,7 @@ namespace TorteRel
                     DateTime dt = DateTime.Now;
                     int kontrol = 0;
                     cb.ShowText("GÜNCEL VE GERİYE DÖNÜK KLEMENS BİLGİLERİ");
-                    cb1.SetLineWidth(0.5);
+                    cb1.SetLineWidth(0.5f);
                     cb1.MoveTo(50, 797);
                     cb1.LineTo(550, 797);
                     // kontrol is the current month plus 12, so kontrol - n for n from 1 to 12
@@ -645,11 +645,11 @@ namespace TorteRel
                     cb.SetTextMatrix(260, 30);
                     cb.ShowText("Tel:(0000) 000 00 00 Fax:(0000) 000 00 01");
                     cb1.SetLineWidth(1);
-                    cb1.SetColorStroke(BaseColor.BLACK);
+                    cb1.SetColorStroke(BaseColor.Black);
                     cb1.MoveTo(590, PageSize.A4.Height - 760);
                     cb1.LineTo(25, PageSize.A4.Height - 760);
                     //bottom
-                    Image img1 = Image.GetInstance("logo.jpg");
+                    Image img1 = Image.GetInstance(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "logo.jpg"));
                     img1.ScaleToFit(200, 60);
                     img1.SetAbsolutePosition(50, 25);
                     document.Add(img1);
@@ -667,7 +667,7 @@ namespace TorteRel
                     DateTime dt = DateTime.Now;
                     int kontrol = 0;
                     cb.ShowText("GÜNCEL VE GERİYE DÖNÜK MANYETİK BİLGİLERİ");
-                    cb1.SetLineWidth(0.5);
+                    cb1.SetLineWidth(0.5f);
                     cb1.MoveTo(50, 797);
                     cb1.LineTo(600, 797);
                     kontrol = dt.Month + 12;
@@ -770,11 +770,11 @@ namespace TorteRel
                     cb.SetTextMatrix(260, 30);
                     cb.ShowText("Tel:(0000) 000 00 00 Fax:(0000) 000 00 01");
                     cb1.SetLineWidth(1);
-                    cb1.SetColorStroke(BaseColor.BLACK);
+                    cb1.SetColorStroke(BaseColor.Black);
                     cb1.MoveTo(590, PageSize.A4.Height - 760);
                     cb1.LineTo(25, PageSize.A4.Height - 760);
                     //bottom
-                    Image img1 = Image.GetInstance("logo.jpg");
+                    Image img1 = Image.GetInstance(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "logo.jpg"));
                     img1.ScaleToFit(200, 60);
                     img1.SetAbsolutePosition(50, 25);
                     document.Add(img1);
@@ -785,7 +785,7 @@ namespace TorteRel
                     cb.SetFontAndSize(temelFont1, 12);
                     cb.SetTextMatrix(150, 800);
                     cb.ShowText("GÜNCEL VE GERİYE DÖNÜK MANYETİK BİLGİLERİ");
-                    cb1.SetLineWidth(0.5);
+                    cb1.SetLineWidth(0.5f);
                     cb1.MoveTo(50, 797);
                     cb1.LineTo(600, 797);
                     kontrol = dt.Month + 12;
@@ -851,7 +851,7 @@ namespace TorteRel
                     cb.SetTextMatrix(260, 30);
                     cb.ShowText("Tel:(0000) 000 00 00 Fax:(0000) 000 00 01");
                     cb1.SetLineWidth(1);
-                    cb1.SetColorStroke(BaseColor.BLACK);
+                    cb1.SetColorStroke(BaseColor.Black);
                     cb1.MoveTo(590, PageSize.A4.Height - 760);
                     cb1.LineTo(25, PageSize.A4.Height - 760);
                     img1.ScaleToFit(200, 60);
@@ -866,7 +866,7 @@ namespace TorteRel
                 cb.SetFontAndSize(temelFont1, 12);
                 cb.SetTextMatrix(150, 800);
                 cb.ShowText("GÜNCEL VE GERİYE DÖNÜK AKTİF ENERJİ BİLGİLERİ (+T)");
-                cb1.SetLineWidth(0.5);
+                cb1.SetLineWidth(0.5f);
                 cb1.MoveTo(50, 797);
                 cb1.LineTo(550, 797);
                 cb.SetFontAndSize(temelFont1, 9);
@@ -1087,7 +1087,7 @@ namespace TorteRel
                 cb.SetFontAndSize(temelFont1, 12);
                 cb.SetTextMatrix(150, 570);
                 cb.ShowText("GÜNCEL VE GERİYE DÖNÜK İNDÜKTİF ENERJİ BİLGİLERİ (+Ri)");
-                cb1.SetLineWidth(0.5);
+                cb1.SetLineWidth(0.5f);
                 cb1.MoveTo(50, 567);
                 cb1.LineTo(550, 567);
                 cb.SetFontAndSize(temelFont1, 9);
@@ -1304,7 +1304,7 @@ namespace TorteRel
                 cb.SetFontAndSize(temelFont1, 12);
                 cb.SetTextMatrix(150, 355);
                 cb.ShowText("GÜNCEL VE GERİYE DÖNÜK KAPASİTİF ENERJİ BİLGİLERİ (-Rc)");
-                cb1.SetLineWidth(0.5);
+                cb1.SetLineWidth(0.5f);
                 cb1.MoveTo(50, 352);
                 cb1.LineTo(550, 352);
                 cb.SetFontAndSize(temelFont1, 9);
@@ -1523,7 +1523,7 @@ namespace TorteRel
                 cb.SetTextMatrix(260, 30);
                 cb.ShowText("Tel:(0000) 000 00 00 Fax:(0000) 000 00 01");
                 cb1.SetLineWidth(1);
-                cb1.SetColorStroke(BaseColor.BLACK);
+                cb1.SetColorStroke(BaseColor.Black);
                 cb1.MoveTo(590, PageSize.A4.Height - 760);
                 cb1.LineTo(25, PageSize.A4.Height - 760);
                 img.ScaleToFit(200, 60);
@@ -1539,7 +1539,7 @@ namespace TorteRel
                     cb.SetFontAndSize(temelFont1, 12);
                     cb.SetTextMatrix(150, 800);
                     cb.ShowText("GÜNCEL VE GERİYE DÖNÜK AKTİF ENERJİ BİLGİLERİ (-T)");
-                    cb1.SetLineWidth(0.5);
+                    cb1.SetLineWidth(0.5f);
                     cb1.MoveTo(50, 797);
                     cb1.LineTo(550, 797);
                     cb.SetFontAndSize(temelFont1, 9);
@@ -1750,7 +1750,7 @@ namespace TorteRel
                     cb.SetFontAndSize(temelFont1, 12);
                     cb.SetTextMatrix(150, 570);
                     cb.ShowText("GÜNCEL VE GERİYE DÖNÜK İNDÜKTİF ENERJİ BİLGİLERİ (-Ri)");
-                    cb1.SetLineWidth(0.5);
+                    cb1.SetLineWidth(0.5f);
                     cb1.MoveTo(50, 567);
                     cb1.LineTo(550, 567);
                     cb.SetFontAndSize(temelFont1, 9);
@@ -1964,7 +1964,7 @@ namespace TorteRel
                     cb.SetFontAndSize(temelFont1, 12);
                     cb.SetTextMatrix(150, 355);
                     cb.ShowText("GÜNCEL VE GERİYE DÖNÜK KAPASİTİF ENERJİ BİLGİLERİ (+Rc)");
-                    cb1.SetLineWidth(0.5);
+                    cb1.SetLineWidth(0.5f);
                     cb1.MoveTo(50, 352);
                     cb1.LineTo(550, 352);
                     cb.SetFontAndSize(temelFont1, 9);
@@ -2178,7 +2178,7 @@ namespace TorteRel
                     cb.SetTextMatrix(260, 30);
                     cb.ShowText("Tel:(0000) 000 00 00 Fax:(0000) 000 00 01");
                     cb1.SetLineWidth(1);
-                    cb1.SetColorStroke(BaseColor.BLACK);
+                    cb1.SetColorStroke(BaseColor.Black);
                     cb1.MoveTo(590, PageSize.A4.Height - 760);
                     cb1.LineTo(25, PageSize.A4.Height - 760);
                     img.ScaleToFit(200, 60);
@@ -2194,7 +2194,7 @@ namespace TorteRel
                 cb.SetFontAndSize(temelFont1, 12);
                 cb.SetTextMatrix(180, 800);
                 cb.ShowText("TOPLAM GERİLİM KESİLME ADEDİ VE ZAMANI");
-                cb1.SetLineWidth(0.5);
+                cb1.SetLineWidth(0.5f);
                 cb1.MoveTo(100, 797);
                 cb1.LineTo(500, 797);
                 cb.SetFontAndSize(temelFont1, 9);
@@ -2252,7 +2252,7 @@ namespace TorteRel
                 cb.SetFontAndSize(temelFont1, 12);
                 cb.SetTextMatrix(180, 640);
                 cb.ShowText("R FAZI KESİLME ADEDİ VE ZAMANI");
-                cb1.SetLineWidth(0.5);
+                cb1.SetLineWidth(0.5f);
                 cb1.MoveTo(100, 637);
                 cb1.LineTo(500, 637);
                 cb.SetFontAndSize(temelFont1, 9);
@@ -2310,7 +2310,7 @@ namespace TorteRel
                 cb.SetFontAndSize(temelFont1, 12);
                 cb.SetTextMatrix(180, 480);
                 cb.ShowText("S FAZI KESİLME ADEDİ VE ZAMANI");
-                cb1.SetLineWidth(0.5);
+                cb1.SetLineWidth(0.5f);
                 cb1.MoveTo(100, 477);
                 cb1.LineTo(500, 477);
                 cb.SetFontAndSize(temelFont1, 9);
@@ -2368,7 +2368,7 @@ namespace TorteRel
                 cb.SetFontAndSize(temelFont1, 12);
                 cb.SetTextMatrix(180, 320);
                 cb.ShowText("T FAZI KESİLME ADEDİ VE ZAMANI");
-                cb1.SetLineWidth(0.5);
+                cb1.SetLineWidth(0.5f);
                 cb1.MoveTo(100, 317);
                 cb1.LineTo(500, 317);
                 cb.SetFontAndSize(temelFont1, 9);
@@ -2429,7 +2429,7 @@ namespace TorteRel
                 cb.SetTextMatrix(260, 30);
                 cb.ShowText("Tel:(0000) 000 00 00 Fax:(0000) 000 00 01");
                 cb1.SetLineWidth(1);
-                cb1.SetColorStroke(BaseColor.BLACK);
+                cb1.SetColorStroke(BaseColor.Black);
                 cb1.MoveTo(590, PageSize.A4.Height - 760);
                 cb1.LineTo(25, PageSize.A4.Height - 760);
                 img.ScaleToFit(200, 60);
@@ -2443,7 +2443,7 @@ namespace TorteRel
                 cb.SetFontAndSize(temelFont1, 12);
                 cb.SetTextMatrix(180, 800);
                 cb.ShowText("GERİLİM ALARM ADEDİ VE ZAMANI");
-                cb1.SetLineWidth(0.5);
+                cb1.SetLineWidth(0.5f);
                 cb1.MoveTo(100, 797);
                 cb1.LineTo(500, 797);
                 cb.SetFontAndSize(temelFont1, 9);
@@ -2501,7 +2501,7 @@ namespace TorteRel
                 cb.SetFontAndSize(temelFont1, 12);
                 cb.SetTextMatrix(180, 600);
                 cb.ShowText("AKIM ALARM ADEDİ VE ZAMANI");
-                cb1.SetLineWidth(0.5);
+                cb1.SetLineWidth(0.5f);
                 cb1.MoveTo(100, 597);
                 cb1.LineTo(500, 597);
                 cb.SetFontAndSize(temelFont1, 9);
@@ -2561,7 +2561,7 @@ namespace TorteRel
                     cb.SetFontAndSize(temelFont1, 12);
                     cb.SetTextMatrix(180, 400);
                     cb.ShowText("MANYETİK ALAN DEDİ VE ZAMANI");
-                    cb1.SetLineWidth(0.5);
+                    cb1.SetLineWidth(0.5f);
                     cb1.MoveTo(100, 397);
                     cb1.LineTo(500, 397);
                     cb.SetFontAndSize(temelFont1, 9);
@@ -2622,7 +2622,7 @@ namespace TorteRel
                 cb.SetTextMatrix(260, 30);
                 cb.ShowText("Tel:(0000) 000 00 00 Fax:(0000) 000 00 01");
                 cb1.SetLineWidth(1);
-                cb1.SetColorStroke(BaseColor.BLACK);
+                cb1.SetColorStroke(BaseColor.Black);
                 cb1.MoveTo(590, PageSize.A4.Height - 760);
                 cb1.LineTo(25, PageSize.A4.Height - 760);
                 img.ScaleToFit(200, 60);

@@ -6,7 +6,6 @@ using System.Resources;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using kurallar;
 
 namespace TorteRel
 {

@@ -7,7 +7,6 @@ using System.Windows.Forms.DataVisualization.Charting;
 using System.Drawing.Printing;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
-using PorotkolOkumaKlavuzu;
 using TorteRel.Properties;
 
 namespace TorteRel

@@ -1,0 +1,91 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace TorteRel.Tests
+{
+    /// <summary>
+    /// Runs a test body on its own STA thread with the program's main window open, as Program.Main
+    /// does. A timer on that thread closes each message box the product shows (MessageBox.Show is
+    /// modal under Mono) and keeps its text in Messages.
+    /// </summary>
+    static class Ui
+    {
+        public static readonly List<string> Messages = new List<string>();
+
+        public static void Run(Action<Form_AnaForm> body)
+        {
+            Exception failure = null;
+            var thread = new Thread(() =>
+            {
+                Messages.Clear();
+                var timer = new System.Windows.Forms.Timer { Interval = 200 };
+                timer.Tick += (s, e) => CloseMessageBoxes();
+                timer.Start();
+                var main = new Form_AnaForm();
+                try
+                {
+                    main.Show();
+                    Application.DoEvents();
+                    body(main);
+                }
+                catch (Exception ex) { failure = ex; }
+                finally
+                {
+                    timer.Stop();
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    main.Dispose();
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (failure != null) throw new Exception(failure.Message, failure);
+        }
+
+        static void CloseMessageBoxes()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (f.GetType().Name != "MessageBoxForm") continue;
+                var text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                Messages.Add(f.Text + ": " + text?.GetValue(f));
+                f.Close();
+            }
+        }
+
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        public static void Click(Form main, string menuItem)
+        {
+            MenuItem(main.MainMenuStrip.Items, menuItem).PerformClick();
+            Application.DoEvents();
+        }
+
+        public static ToolStripItem MenuItem(ToolStripItemCollection items, string name)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                if (item.Name == name) return item;
+                var sub = item as ToolStripDropDownItem;
+                var found = sub == null ? null : MenuItem(sub.DropDownItems, name);
+                if (found != null) return found;
+            }
+            return null;
+        }
+
+        public static T Child<T>(Form main) where T : Form
+        {
+            return main.MdiChildren.OfType<T>().Single();
+        }
+    }
+}
