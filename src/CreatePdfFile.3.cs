@@ -981,7 +981,7 @@ namespace TorteRel
 
                 // The relative path is resolved against the current working directory. If the file
                 // is not there, GetInstance throws, and no PDF is offered for saving.
-                iTextSharp.text.Image gif = iTextSharp.text.Image.GetInstance(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "logo.jpg"));
+                iTextSharp.text.Image gif = iTextSharp.text.Image.GetInstance(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "logo.jpg"));
                 // Scales the logo to fit inside a 200 x 60 point box while keeping its aspect
                 // ratio.
                 gif.ScaleToFit(200f, 60f);

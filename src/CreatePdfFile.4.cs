@@ -300,7 +300,7 @@ namespace TorteRel
             cb1.LineTo(25,PageSize.A4.Height-760);
             // The file is read relative to the working directory. If it is missing, GetInstance
             // throws and no report is produced.
-            Image logo = Image.GetInstance(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "logo.jpg"));
+            Image logo = Image.GetInstance(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "logo.jpg"));
             logo.ScaleToFit(200f, 60f);
             logo.SetAbsolutePosition(50, 25);
             // Adding the image at an absolute position keeps it at the page foot regardless of the
@@ -1120,7 +1120,7 @@ namespace TorteRel
                 cb1.LineTo(25, PageSize.A4.Height - 760);
                 // The logo is loaded again from disk here; the other pages re-add the instance
                 // loaded on the first page.
-                logo = Image.GetInstance(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "logo.jpg"));
+                logo = Image.GetInstance(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "logo.jpg"));
                 logo.ScaleToFit(200f, 60f);
                 logo.SetAbsolutePosition(50, 25);
                 document.Add(logo);

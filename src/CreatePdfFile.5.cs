@@ -463,7 +463,7 @@ namespace TorteRel
                 cb1.MoveTo(590, PageSize.A4.Height - 760);
                 cb1.LineTo(25, PageSize.A4.Height - 760);
                 //bottom
-                Image img = Image.GetInstance(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "logo.jpg"));
+                Image img = Image.GetInstance(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "logo.jpg"));
                 img.ScaleToFit(200, 60);
                 img.SetAbsolutePosition(50, 25);
                 document.Add(img);
@@ -649,7 +649,7 @@ namespace TorteRel
                     cb1.MoveTo(590, PageSize.A4.Height - 760);
                     cb1.LineTo(25, PageSize.A4.Height - 760);
                     //bottom
-                    Image img1 = Image.GetInstance(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "logo.jpg"));
+                    Image img1 = Image.GetInstance(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "logo.jpg"));
                     img1.ScaleToFit(200, 60);
                     img1.SetAbsolutePosition(50, 25);
                     document.Add(img1);
@@ -774,7 +774,7 @@ namespace TorteRel
                     cb1.MoveTo(590, PageSize.A4.Height - 760);
                     cb1.LineTo(25, PageSize.A4.Height - 760);
                     //bottom
-                    Image img1 = Image.GetInstance(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "logo.jpg"));
+                    Image img1 = Image.GetInstance(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "logo.jpg"));
                     img1.ScaleToFit(200, 60);
                     img1.SetAbsolutePosition(50, 25);
                     document.Add(img1);

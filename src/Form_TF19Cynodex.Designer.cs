@@ -393,6 +393,7 @@ namespace TorteRel
             this.button_PdfRapor.TabIndex = 54;
             this.button_PdfRapor.Text = "Read-Out Raporu Al";
             this.button_PdfRapor.UseVisualStyleBackColor = true;
+            this.button_PdfRapor.Click += new System.EventHandler(this.button_PdfRapor_Click);
             // 
             // groupBox_maxaktif
             // 

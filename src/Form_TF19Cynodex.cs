@@ -495,5 +495,31 @@ namespace TorteRel
             OkumaYap();
             button_PdfRapor.Enabled = true;
         }
+
+        /// <summary>
+        /// Writes the read-out report of a TF meter from the boxes. The terminal-cover list stays
+        /// empty, so the report prints the cover line, demand and reactive totals.
+        /// </summary>
+        private void button_PdfRapor_Click(object sender, EventArgs e)
+        {
+            CreatePdfFile pdfRapor = new CreatePdfFile();
+            pdfRapor.Model = textBox_model.Text;
+            pdfRapor.SeriNo = textBox_seriNo.Text;
+            pdfRapor.Pildurumu = textBox_pilDurumu.Text;
+            pdfRapor.Tarih = textBox_Tarih.Text;
+            pdfRapor.Saat = textBox_saat.Text;
+            pdfRapor.Dow = textBox_haftaGun.Text;
+            pdfRapor.GovdeKapagiAcilma = textBox_govdeKapagi.Text;
+            pdfRapor.KlemensKapakAcilma = comboBox_klemens.Items.Count > 0 ? comboBox_klemens.Items[0].ToString() : string.Empty;
+            pdfRapor.GuncelDemant = textBox_Demand.Text;
+            pdfRapor.Induktif = textBox_induktifT.Text;
+            pdfRapor.Kapasitif = textBox_KapasitifT.Text;
+            pdfRapor.ToplamT = textBox_aktifEnerji.Text;
+            pdfRapor.ToplamT1 = textBox_t1.Text;
+            pdfRapor.ToplamT2 = textBox_t2.Text;
+            pdfRapor.ToplamT3 = textBox_t3.Text;
+            pdfRapor.ToplamT4 = textBox_t4.Text;
+            pdfRapor.RaporOlustur();
+        }
     }
 }

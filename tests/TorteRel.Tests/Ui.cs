@@ -19,12 +19,16 @@ namespace TorteRel.Tests
     {
         public static readonly List<string> Messages = new List<string>();
 
+        /// <summary>The file name typed into the next save dialog the product opens.</summary>
+        public static string SaveAs;
+
         public static void Run(Action<Form_AnaForm> body)
         {
             Exception failure = null;
             var thread = new Thread(() =>
             {
                 Messages.Clear();
+                SaveAs = null;
                 var timer = new System.Windows.Forms.Timer { Interval = 200 };
                 timer.Tick += (s, e) => CloseMessageBoxes();
                 timer.Start();
@@ -53,11 +57,29 @@ namespace TorteRel.Tests
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
+                if (f.GetType().Name == "DialogForm" && SaveAs != null)
+                {
+                    // Mono's file dialog: type the name into its editable combo, then press Save.
+                    f.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = SaveAs;
+                    f.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+                    SaveAs = null;
+                    continue;
+                }
                 if (f.GetType().Name != "MessageBoxForm") continue;
                 var text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 Messages.Add(f.Text + ": " + text?.GetValue(f));
                 f.Close();
             }
+        }
+
+        /// <summary>The text of a PDF the product wrote, through poppler's pdftotext.</summary>
+        public static string PdfText(string file)
+        {
+            var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "-layout \"" + file + "\" -")
+            { UseShellExecute = false, RedirectStandardOutput = true });
+            string text = p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
+            return text;
         }
 
         public static T Find<T>(Control parent, string name) where T : Control
@@ -81,6 +103,12 @@ namespace TorteRel.Tests
                 if (found != null) return found;
             }
             return null;
+        }
+
+        /// <summary>Types a port name into the main window's port box, as a user would.</summary>
+        public static void SetPort(Form main, string port)
+        {
+            MenuItem(main.MainMenuStrip.Items, "comboBox_port").Text = port;
         }
 
         public static T Child<T>(Form main) where T : Form
