@@ -37,6 +37,7 @@ namespace TorteRel
             this.menu_mfReadout = new System.Windows.Forms.ToolStripMenuItem();
             this.menu_trifaze = new System.Windows.Forms.ToolStripMenuItem();
             this.menu_tfReadout = new System.Windows.Forms.ToolStripMenuItem();
+            this.menu_tfTumBilgiler = new System.Windows.Forms.ToolStripMenuItem();
             this.menu_comport = new System.Windows.Forms.ToolStripMenuItem();
             this.comboBox_port = new System.Windows.Forms.ToolStripComboBox();
             this.menu_baud = new System.Windows.Forms.ToolStripMenuItem();
@@ -108,7 +109,8 @@ namespace TorteRel
             // menu_trifaze
             // 
             this.menu_trifaze.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.menu_tfReadout});
+            this.menu_tfReadout,
+            this.menu_tfTumBilgiler});
             this.menu_trifaze.Name = "menu_trifaze";
             this.menu_trifaze.Text = "Trifaze Aktif Sayaç";
             // 
@@ -117,6 +119,12 @@ namespace TorteRel
             this.menu_tfReadout.Name = "menu_tfReadout";
             this.menu_tfReadout.Text = "Read-Out";
             this.menu_tfReadout.Click += new System.EventHandler(this.menu_tfReadout_Click);
+            // 
+            // menu_tfTumBilgiler
+            // 
+            this.menu_tfTumBilgiler.Name = "menu_tfTumBilgiler";
+            this.menu_tfTumBilgiler.Text = "Tüm Bilgiler";
+            this.menu_tfTumBilgiler.Click += new System.EventHandler(this.menu_tfTumBilgiler_Click);
             // 
             // menu_comport
             // 
@@ -260,6 +268,7 @@ namespace TorteRel
         private System.Windows.Forms.ToolStripMenuItem menu_mfReadout;
         private System.Windows.Forms.ToolStripMenuItem menu_trifaze;
         private System.Windows.Forms.ToolStripMenuItem menu_tfReadout;
+        private System.Windows.Forms.ToolStripMenuItem menu_tfTumBilgiler;
         private System.Windows.Forms.ToolStripMenuItem menu_comport;
         private System.Windows.Forms.ToolStripComboBox comboBox_port;
         private System.Windows.Forms.ToolStripMenuItem menu_baud;

@@ -47,6 +47,11 @@ namespace TorteRel
             FormOpener<Form_TF19Cynodex>.Open(this);
         }
 
+        private void menu_tfTumBilgiler_Click(object sender, EventArgs e)
+        {
+            FormOpener<Form_TFTumBilgiler>.Open(this);
+        }
+
         /// <summary>
         /// Listeden seçilen ya da elle yazılan port adı (ör. /tmp/ttyMETER) seri porta verilir.
         /// </summary>
@@ -96,6 +101,7 @@ namespace TorteRel
             menu_trifaze.Text = rm.GetString("trifazeaktifsayac", _cultureInfo);
             menu_mfReadout.Text = rm.GetString("readout", _cultureInfo);
             menu_tfReadout.Text = rm.GetString("readout", _cultureInfo);
+            menu_tfTumBilgiler.Text = rm.GetString("tumbilgiler", _cultureInfo);
             menu_comport.Text = rm.GetString("comport", _cultureInfo);
             menu_dil.Text = rm.GetString("dil", _cultureInfo);
             menu_cikis.Text = rm.GetString("cikis", _cultureInfo);

@@ -472,13 +472,13 @@ namespace TorteRel
             this.groupBox_negAktif.Size = new Size(531, 420);
             this.groupBox_negAktif.TabIndex = 48;
             this.groupBox_negAktif.TabStop = false;
-            this.groupBox_negAktif.Text = "Geçmiş Aylara İlişkin Aktif Enerji Toplam Tüketim Bilgileri";
+            this.groupBox_negAktif.Text = "Geçmiş Aylara İlişkin Aktif Enerji Toplam Tüketim Bilgileri (-T)";
             this.label2.AutoSize = true;
             this.label2.Location = new Point(421, 18);
             this.label2.Name = "label2";
             this.label2.Size = new Size(67, 17);
             this.label2.TabIndex = 107;
-            this.label2.Text = "T2 (kWh)";
+            this.label2.Text = "T4 (kWh)";
             this.label3.AutoSize = true;
             this.label3.Location = new Point(298, 19);
             this.label3.Name = "label3";

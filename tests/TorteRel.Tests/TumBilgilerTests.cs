@@ -1,0 +1,69 @@
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace TorteRel.Tests
+{
+    public class TumBilgilerTests
+    {
+        static string Box(Form form, string name)
+        {
+            return Ui.Find<TextBox>(form, name).Text;
+        }
+
+        [Fact]
+        public void TfTumBilgiler_ReadsEveryTabAndWritesReport()
+        {
+            string pdf = Path.Combine(Path.GetTempPath(), "tf-tumbilgiler.pdf");
+            File.Delete(pdf);
+            using (var meter = new Meter("meter-tf.txt"))
+            {
+                Ui.Run(main =>
+                {
+                    Ui.SetPort(main, meter.Port);
+                    Ui.Click(main, "menu_tfTumBilgiler");
+                    var form = Ui.Child<Form_TFTumBilgiler>(main);
+                    Ui.Find<Button>(form, "button_Read").PerformClick();
+                    Assert.Contains(Ui.Messages, m => m.Contains("Sayaç Okuma İşlemi tamamlandı"));
+                    Assert.Equal("87654321", Box(form, "textBox_seriNo"));
+                    Assert.Equal("2 <Salı>", Box(form, "textBox_haftaGun"));
+                    Assert.Equal("00010.731*kW  24-04-02 11:05", Box(form, "textBox_demand1"));
+                    Assert.Equal("11:00", Box(form, "textBox_haftaiciS2"));
+                    Assert.Equal("3", Box(form, "textBox_haftaiciT3"));
+                    Assert.Equal("000603.456*kWh", Box(form, "textBox_A1T1"));
+                    Assert.Equal("000168.967*kvarh", Box(form, "textBox_I1T1"));
+                    Assert.Equal("0005", Box(form, "textBox_rstFaz"));
+                    Assert.Equal("24-04-01,09:01,24-04-01,10:06", Box(form, "textBox_rstFaz1"));
+                    Assert.Equal("24-04-01,13:01,24-04-01,14:06", Box(form, "textBox_rstH1"));
+                    Assert.Equal("000011.465*kWh", Box(form, "textBox_NegAktifT1_1"));
+                    Assert.Equal("000006.034*kvarh", Box(form, "textBox_PozK1_1"));
+                    Assert.Equal("000002.112*kvarh", Box(form, "textBox_NegIndk1_1"));
+                    var report = Ui.Find<Button>(form, "button_rapor");
+                    Assert.True(report.Enabled);
+
+                    Ui.SaveAs = pdf;
+                    report.PerformClick();
+                });
+            }
+            string text = Ui.PdfText(pdf);
+            Assert.Contains("87654321", text);
+        }
+
+        [Fact]
+        public void TfTumBilgiler_SilentMeterLeavesReportDisabled()
+        {
+            using (var meter = new Meter(null))
+            {
+                Ui.Run(main =>
+                {
+                    Ui.SetPort(main, meter.Port);
+                    Ui.Click(main, "menu_tfTumBilgiler");
+                    var form = Ui.Child<Form_TFTumBilgiler>(main);
+                    Ui.Find<Button>(form, "button_Read").PerformClick();
+                    Assert.Contains(Ui.Messages, m => m.StartsWith("Time Out Hatası"));
+                    Assert.False(Ui.Find<Button>(form, "button_rapor").Enabled);
+                });
+            }
+        }
+    }
+}
