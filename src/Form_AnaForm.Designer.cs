@@ -35,6 +35,7 @@ namespace TorteRel
             this.menu_haberlesme = new System.Windows.Forms.ToolStripMenuItem();
             this.menu_monofaze = new System.Windows.Forms.ToolStripMenuItem();
             this.menu_mfReadout = new System.Windows.Forms.ToolStripMenuItem();
+            this.menu_mf08TumBilgiler = new System.Windows.Forms.ToolStripMenuItem();
             this.menu_trifaze = new System.Windows.Forms.ToolStripMenuItem();
             this.menu_tfReadout = new System.Windows.Forms.ToolStripMenuItem();
             this.menu_tfTumBilgiler = new System.Windows.Forms.ToolStripMenuItem();
@@ -96,7 +97,8 @@ namespace TorteRel
             // menu_monofaze
             // 
             this.menu_monofaze.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.menu_mfReadout});
+            this.menu_mfReadout,
+            this.menu_mf08TumBilgiler});
             this.menu_monofaze.Name = "menu_monofaze";
             this.menu_monofaze.Text = "Monofaze Aktif Sayaç";
             // 
@@ -105,6 +107,12 @@ namespace TorteRel
             this.menu_mfReadout.Name = "menu_mfReadout";
             this.menu_mfReadout.Text = "Read-Out";
             this.menu_mfReadout.Click += new System.EventHandler(this.menu_mfReadout_Click);
+            // 
+            // menu_mf08TumBilgiler
+            // 
+            this.menu_mf08TumBilgiler.Name = "menu_mf08TumBilgiler";
+            this.menu_mf08TumBilgiler.Text = "MF08 Tüm Bilgiler";
+            this.menu_mf08TumBilgiler.Click += new System.EventHandler(this.menu_mf08TumBilgiler_Click);
             // 
             // menu_trifaze
             // 
@@ -266,6 +274,7 @@ namespace TorteRel
         private System.Windows.Forms.ToolStripMenuItem menu_haberlesme;
         private System.Windows.Forms.ToolStripMenuItem menu_monofaze;
         private System.Windows.Forms.ToolStripMenuItem menu_mfReadout;
+        private System.Windows.Forms.ToolStripMenuItem menu_mf08TumBilgiler;
         private System.Windows.Forms.ToolStripMenuItem menu_trifaze;
         private System.Windows.Forms.ToolStripMenuItem menu_tfReadout;
         private System.Windows.Forms.ToolStripMenuItem menu_tfTumBilgiler;

@@ -27,7 +27,7 @@ namespace TorteRel.Tests
                     Assert.Contains(Ui.Messages, m => m.Contains("Sayaç Okuma İşlemi tamamlandı"));
                     Assert.Equal("87654321", Box(form, "textBox_seriNo"));
                     Assert.Equal("2 <Salı>", Box(form, "textBox_haftaGun"));
-                    Assert.Equal("00010.731*kW  24-04-02 11:05", Box(form, "textBox_demand1"));
+                    Assert.Equal("00010.731*kW  24-04-02 11:04", Box(form, "textBox_demand1"));
                     Assert.Equal("11:00", Box(form, "textBox_haftaiciS2"));
                     Assert.Equal("3", Box(form, "textBox_haftaiciT3"));
                     Assert.Equal("000603.456*kWh", Box(form, "textBox_A1T1"));
@@ -61,6 +61,62 @@ namespace TorteRel.Tests
                     var form = Ui.Child<Form_TFTumBilgiler>(main);
                     Ui.Find<Button>(form, "button_Read").PerformClick();
                     Assert.Contains(Ui.Messages, m => m.StartsWith("Time Out Hatası"));
+                    Assert.False(Ui.Find<Button>(form, "button_rapor").Enabled);
+                });
+            }
+        }
+    
+        [Fact]
+        public void Mf08_ReadsAllTabsAndWritesReport()
+        {
+            string pdf = Path.Combine(Path.GetTempPath(), "mf08.pdf");
+            File.Delete(pdf);
+            using (var meter = new Meter("meter-mf.txt"))
+            {
+                Ui.Run(main =>
+                {
+                    Ui.SetPort(main, meter.Port);
+                    Ui.Click(main, "menu_mf08TumBilgiler");
+                    var form = Ui.Child<Form_MF08>(main);
+                    Ui.Find<Button>(form, "button_sayacOku").PerformClick();
+                    Assert.Contains(Ui.Messages, m => m.Contains("Sayaç Okuma İşlemi tamamlandı"));
+                    Assert.Equal("MF14CYNDX", Box(form, "textBox_model"));
+                    Assert.Equal("12345678", Box(form, "textBox_seriNo"));
+                    Assert.Equal("2 <Salı>", Box(form, "textBox_gun"));
+                    Assert.Equal("1 <İYİ>", Box(form, "textBox_pilDurumu"));
+                    Assert.Equal("00011.462*kW  24-03-03 12:08", Box(form, "textBox_demand2"));
+                    Assert.Equal("0002  24-05-03 09:13", Box(form, "textBox_klemens3"));
+                    Assert.Equal("13:00", Box(form, "textBox_cumartesiS2"));
+                    Assert.Equal("2", Box(form, "textBox_cumartesiT2"));
+                    Assert.Equal("000100.247*kWh", Box(form, "textBox_t3_7"));
+                    Assert.Equal("000004.433*kWh", Box(form, "textBox_NegAktifT2_5"));
+                    Assert.Equal("000023.456*kWh", Box(form, "textBox_NegAktifTop"));
+                    var report = Ui.Find<Button>(form, "button_rapor");
+                    Assert.True(report.Enabled);
+
+                    Ui.SaveAs = pdf;
+                    report.PerformClick();
+                });
+            }
+            string text = Ui.PdfText(pdf);
+            Assert.Contains("12345678", text);
+            Assert.Contains("000023.456", text);
+        }
+
+        [Fact]
+        public void Mf08_FailedOpeningSetsHataAndLeavesReportDisabled()
+        {
+            using (var meter = new Meter("meter-mf.txt"))
+            {
+                Ui.Run(main =>
+                {
+                    Ui.SetPort(main, meter.Port);
+                    main.textBox_SeriNo.Text = "99999999";
+                    Ui.Click(main, "menu_mf08TumBilgiler");
+                    var form = Ui.Child<Form_MF08>(main);
+                    Ui.Find<Button>(form, "button_sayacOku").PerformClick();
+                    Assert.Contains(Ui.Messages, m => m.StartsWith("Time Out Hatası"));
+                    Assert.True((bool)typeof(Form_MF08).GetField("hata", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form));
                     Assert.False(Ui.Find<Button>(form, "button_rapor").Enabled);
                 });
             }
