@@ -922,7 +922,7 @@ namespace TorteRel
                 cb.ShowText("96.71*9");
                 aradeger = 450;
               
-                foreach (string bosluk in CynodexKlemens1)
+                foreach (string bosluk in CynodexKlemens9)
                 {
                     cb.SetTextMatrix(170, aradeger);
                     cb.ShowText(bosluk);
@@ -935,7 +935,7 @@ namespace TorteRel
                 cb.ShowText("96.71*10");
                 aradeger = 450;
               
-                foreach (string bosluk in CynodexKlemens2)
+                foreach (string bosluk in CynodexKlemens10)
                 {
                     cb.SetTextMatrix(305, aradeger);
                     cb.ShowText(bosluk);
@@ -948,7 +948,7 @@ namespace TorteRel
                 cb.ShowText("96.71*11");
                 aradeger = 450;
                
-                foreach (string bosluk in CynodexKlemens7)
+                foreach (string bosluk in CynodexKlemens11)
                 {
                     cb.SetTextMatrix(440, aradeger);
                     cb.ShowText(bosluk);
@@ -961,7 +961,7 @@ namespace TorteRel
                 cb.ShowText("96.71*12");
                 aradeger = 290;
                
-                foreach (string bosluk in CynodexKlemens4)
+                foreach (string bosluk in CynodexKlemens12)
                 {
                     cb.SetTextMatrix(35, aradeger);
                     cb.ShowText(bosluk);

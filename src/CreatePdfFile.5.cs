@@ -599,7 +599,7 @@ namespace TorteRel
                     cb.SetTextMatrix(250, 465);
                     cb.ShowText("96.71*9");
                     j = 450;
-                    foreach (string aaa in CynodexKlemens1)
+                    foreach (string aaa in CynodexKlemens9)
                     {
                         cb.SetTextMatrix(170, j);
                         cb.ShowText(aaa);
@@ -610,7 +610,7 @@ namespace TorteRel
                     cb.SetTextMatrix(385, 465);
                     cb.ShowText("96.71*10");
                     j = 450;
-                    foreach (string aaa in CynodexKlemens2)
+                    foreach (string aaa in CynodexKlemens10)
                     {
                         cb.SetTextMatrix(305, j);
                         cb.ShowText(aaa);
@@ -621,7 +621,7 @@ namespace TorteRel
                     cb.SetTextMatrix(525, 465);
                     cb.ShowText("96.71*11");
                     j = 450;
-                    foreach (string aaa in CynodexKlemens7)
+                    foreach (string aaa in CynodexKlemens11)
                     {
                         cb.SetTextMatrix(440, j);
                         cb.ShowText(aaa);
@@ -632,7 +632,7 @@ namespace TorteRel
                     cb.SetTextMatrix(115, 305);
                     cb.ShowText("96.71*12");
                     j = 290;
-                    foreach (string aaa in CynodexKlemens4)
+                    foreach (string aaa in CynodexKlemens12)
                     {
                         cb.SetTextMatrix(35, j);
                         cb.ShowText(aaa);

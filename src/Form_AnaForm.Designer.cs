@@ -36,6 +36,7 @@ namespace TorteRel
             this.menu_monofaze = new System.Windows.Forms.ToolStripMenuItem();
             this.menu_mfReadout = new System.Windows.Forms.ToolStripMenuItem();
             this.menu_mf08TumBilgiler = new System.Windows.Forms.ToolStripMenuItem();
+            this.menu_mf14TumBilgiler = new System.Windows.Forms.ToolStripMenuItem();
             this.menu_trifaze = new System.Windows.Forms.ToolStripMenuItem();
             this.menu_tfReadout = new System.Windows.Forms.ToolStripMenuItem();
             this.menu_tfTumBilgiler = new System.Windows.Forms.ToolStripMenuItem();
@@ -98,7 +99,8 @@ namespace TorteRel
             // 
             this.menu_monofaze.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.menu_mfReadout,
-            this.menu_mf08TumBilgiler});
+            this.menu_mf08TumBilgiler,
+            this.menu_mf14TumBilgiler});
             this.menu_monofaze.Name = "menu_monofaze";
             this.menu_monofaze.Text = "Monofaze Aktif Sayaç";
             // 
@@ -113,6 +115,12 @@ namespace TorteRel
             this.menu_mf08TumBilgiler.Name = "menu_mf08TumBilgiler";
             this.menu_mf08TumBilgiler.Text = "MF08 Tüm Bilgiler";
             this.menu_mf08TumBilgiler.Click += new System.EventHandler(this.menu_mf08TumBilgiler_Click);
+            // 
+            // menu_mf14TumBilgiler
+            // 
+            this.menu_mf14TumBilgiler.Name = "menu_mf14TumBilgiler";
+            this.menu_mf14TumBilgiler.Text = "Cynodex MF14 Tüm Bilgiler";
+            this.menu_mf14TumBilgiler.Click += new System.EventHandler(this.menu_mf14TumBilgiler_Click);
             // 
             // menu_trifaze
             // 
@@ -275,6 +283,7 @@ namespace TorteRel
         private System.Windows.Forms.ToolStripMenuItem menu_monofaze;
         private System.Windows.Forms.ToolStripMenuItem menu_mfReadout;
         private System.Windows.Forms.ToolStripMenuItem menu_mf08TumBilgiler;
+        private System.Windows.Forms.ToolStripMenuItem menu_mf14TumBilgiler;
         private System.Windows.Forms.ToolStripMenuItem menu_trifaze;
         private System.Windows.Forms.ToolStripMenuItem menu_tfReadout;
         private System.Windows.Forms.ToolStripMenuItem menu_tfTumBilgiler;

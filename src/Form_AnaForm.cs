@@ -47,6 +47,11 @@ namespace TorteRel
             FormOpener<Form_MF08>.Open(this);
         }
 
+        private void menu_mf14TumBilgiler_Click(object sender, EventArgs e)
+        {
+            FormOpener<Form_MF14Cynodex>.Open(this);
+        }
+
         private void menu_tfReadout_Click(object sender, EventArgs e)
         {
             FormOpener<Form_TF19Cynodex>.Open(this);
@@ -107,6 +112,7 @@ namespace TorteRel
             menu_mfReadout.Text = rm.GetString("readout", _cultureInfo);
             menu_tfReadout.Text = rm.GetString("readout", _cultureInfo);
             menu_mf08TumBilgiler.Text = "MF08 " + rm.GetString("tumbilgiler", _cultureInfo);
+            menu_mf14TumBilgiler.Text = "Cynodex MF14 " + rm.GetString("tumbilgiler", _cultureInfo);
             menu_tfTumBilgiler.Text = rm.GetString("tumbilgiler", _cultureInfo);
             menu_comport.Text = rm.GetString("comport", _cultureInfo);
             menu_dil.Text = rm.GetString("dil", _cultureInfo);

@@ -85,7 +85,7 @@ namespace TorteRel.Tests
                     Assert.Equal("2 <Salı>", Box(form, "textBox_gun"));
                     Assert.Equal("1 <İYİ>", Box(form, "textBox_pilDurumu"));
                     Assert.Equal("00011.462*kW  24-03-03 12:08", Box(form, "textBox_demand2"));
-                    Assert.Equal("0002  24-05-03 09:13", Box(form, "textBox_klemens3"));
+                    Assert.Equal("0004  24-05-18 11:19", Box(form, "textBox_klemens3"));
                     Assert.Equal("13:00", Box(form, "textBox_cumartesiS2"));
                     Assert.Equal("2", Box(form, "textBox_cumartesiT2"));
                     Assert.Equal("000100.247*kWh", Box(form, "textBox_t3_7"));
@@ -117,6 +117,60 @@ namespace TorteRel.Tests
                     Ui.Find<Button>(form, "button_sayacOku").PerformClick();
                     Assert.Contains(Ui.Messages, m => m.StartsWith("Time Out Hatası"));
                     Assert.True((bool)typeof(Form_MF08).GetField("hata", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form));
+                    Assert.False(Ui.Find<Button>(form, "button_rapor").Enabled);
+                });
+            }
+        }
+    
+        [Fact]
+        public void Mf14Cynodex_ReadsBothTabsAndReportShowsMonths9To12()
+        {
+            string pdf = Path.Combine(Path.GetTempPath(), "mf14cynodex.pdf");
+            File.Delete(pdf);
+            using (var meter = new Meter("meter-mf.txt"))
+            {
+                Ui.Run(main =>
+                {
+                    Ui.SetPort(main, meter.Port);
+                    Ui.Click(main, "menu_mf14TumBilgiler");
+                    var form = Ui.Child<Form_MF14Cynodex>(main);
+                    Ui.Find<Button>(form, "button_sayacOku").PerformClick();
+                    Assert.Contains(Ui.Messages, m => m.Contains("Sayaç Okuma İşlemi tamamlandı"));
+                    Assert.Equal("12345678", Box(form, "textBox_seriNo"));
+                    Assert.Equal("2 <Salı>", Box(form, "textBox_haftaGun"));
+                    Assert.Equal("00011.462*kW  24-03-03 12:08", Box(form, "textBox_demand2"));
+                    Assert.Equal("Açıldı      :(0004)(24-05-10 08:10)", Ui.Find<ComboBox>(form, "comboBox_klemensSon").Items[0]);
+                    Assert.Equal("Kapandı  :(24-05-24 11:19)", Ui.Find<ComboBox>(form, "comboBox_Klemens9").Items[3]);
+                    Assert.Equal(2, Ui.Find<ComboBox>(form, "comboBox_MGuncel").Items.Count);
+                    Assert.Equal("Kapandı  :(24-05-07 09:13)", Ui.Find<ComboBox>(form, "comboBox_MA5").Items[1]);
+                    Assert.Equal("17:00", Box(form, "textBox_haftaiciS3"));
+                    Assert.Equal("4", Box(form, "textBox_haftaiciT4"));
+                    Assert.Equal("000100.247*kWh", Box(form, "textBox_t3_7"));
+                    var report = Ui.Find<Button>(form, "button_rapor");
+                    Assert.True(report.Enabled);
+
+                    Ui.SaveAs = pdf;
+                    report.PerformClick();
+                });
+            }
+            string text = Ui.PdfText(pdf);
+            Assert.Contains("12345678", text);
+            foreach (var first in new[] { "24-05-23 08:10", "24-05-24 08:10", "24-05-25 08:10", "24-05-26 08:10" })
+                Assert.Contains(first, text);
+        }
+
+        [Fact]
+        public void Mf14Cynodex_SilentMeterEndsInTimeOut()
+        {
+            using (var meter = new Meter(null))
+            {
+                Ui.Run(main =>
+                {
+                    Ui.SetPort(main, meter.Port);
+                    Ui.Click(main, "menu_mf14TumBilgiler");
+                    var form = Ui.Child<Form_MF14Cynodex>(main);
+                    Ui.Find<Button>(form, "button_sayacOku").PerformClick();
+                    Assert.Contains(Ui.Messages, m => m.StartsWith("Time Out Hatası"));
                     Assert.False(Ui.Find<Button>(form, "button_rapor").Enabled);
                 });
             }
