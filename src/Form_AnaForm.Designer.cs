@@ -40,6 +40,7 @@ namespace TorteRel
             this.menu_trifaze = new System.Windows.Forms.ToolStripMenuItem();
             this.menu_tfReadout = new System.Windows.Forms.ToolStripMenuItem();
             this.menu_tfTumBilgiler = new System.Windows.Forms.ToolStripMenuItem();
+            this.menu_yukProfili = new System.Windows.Forms.ToolStripMenuItem();
             this.menu_comport = new System.Windows.Forms.ToolStripMenuItem();
             this.comboBox_port = new System.Windows.Forms.ToolStripComboBox();
             this.menu_baud = new System.Windows.Forms.ToolStripMenuItem();
@@ -85,7 +86,8 @@ namespace TorteRel
             this.menu_sayacOkuma.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.menu_haberlesme,
             this.menu_monofaze,
-            this.menu_trifaze});
+            this.menu_trifaze,
+            this.menu_yukProfili});
             this.menu_sayacOkuma.Name = "menu_sayacOkuma";
             this.menu_sayacOkuma.Text = "Sayaç Okuma";
             // 
@@ -141,6 +143,12 @@ namespace TorteRel
             this.menu_tfTumBilgiler.Name = "menu_tfTumBilgiler";
             this.menu_tfTumBilgiler.Text = "Tüm Bilgiler";
             this.menu_tfTumBilgiler.Click += new System.EventHandler(this.menu_tfTumBilgiler_Click);
+            // 
+            // menu_yukProfili
+            // 
+            this.menu_yukProfili.Name = "menu_yukProfili";
+            this.menu_yukProfili.Text = "Yük Profili";
+            this.menu_yukProfili.Click += new System.EventHandler(this.menu_yukProfili_Click);
             // 
             // menu_comport
             // 
@@ -287,6 +295,7 @@ namespace TorteRel
         private System.Windows.Forms.ToolStripMenuItem menu_trifaze;
         private System.Windows.Forms.ToolStripMenuItem menu_tfReadout;
         private System.Windows.Forms.ToolStripMenuItem menu_tfTumBilgiler;
+        private System.Windows.Forms.ToolStripMenuItem menu_yukProfili;
         private System.Windows.Forms.ToolStripMenuItem menu_comport;
         private System.Windows.Forms.ToolStripComboBox comboBox_port;
         private System.Windows.Forms.ToolStripMenuItem menu_baud;

@@ -62,6 +62,11 @@ namespace TorteRel
             FormOpener<Form_TFTumBilgiler>.Open(this);
         }
 
+        private void menu_yukProfili_Click(object sender, EventArgs e)
+        {
+            FormOpener<Form_YukProfili>.Open(this);
+        }
+
         /// <summary>
         /// Listeden seçilen ya da elle yazılan port adı (ör. /tmp/ttyMETER) seri porta verilir.
         /// </summary>
@@ -114,6 +119,7 @@ namespace TorteRel
             menu_mf08TumBilgiler.Text = "MF08 " + rm.GetString("tumbilgiler", _cultureInfo);
             menu_mf14TumBilgiler.Text = "Cynodex MF14 " + rm.GetString("tumbilgiler", _cultureInfo);
             menu_tfTumBilgiler.Text = rm.GetString("tumbilgiler", _cultureInfo);
+            menu_yukProfili.Text = rm.GetString("yukprofili", _cultureInfo);
             menu_comport.Text = rm.GetString("comport", _cultureInfo);
             menu_dil.Text = rm.GetString("dil", _cultureInfo);
             menu_cikis.Text = rm.GetString("cikis", _cultureInfo);

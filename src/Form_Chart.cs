@@ -209,7 +209,7 @@ namespace TorteRel
                 {
                     chart.Series.Add(irmsA);
                     chart.Series["IrmsA"].ToolTip =
-                    "Irms A= #VALY V" +
+                    "Irms A= #VALY A" +
                     "\n\nTarih =#VALX" +
                     "";
                 }
@@ -217,7 +217,7 @@ namespace TorteRel
                 {
                     chart.Series.Add(irmsB);
                     chart.Series["IrmsB"].ToolTip =
-                    "Irms B= #VALY V" +
+                    "Irms B= #VALY A" +
                     "\n\nTarih =#VALX" +
                     "";
                 }
@@ -225,7 +225,7 @@ namespace TorteRel
                 {
                     chart.Series.Add(irmsC);
                     chart.Series["IrmsC"].ToolTip =
-                    "Irms C= #VALY V" +
+                    "Irms C= #VALY A" +
                     "\n\nTarih =#VALX" +
                     "";
                 }

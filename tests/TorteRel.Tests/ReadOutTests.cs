@@ -31,7 +31,7 @@ namespace TorteRel.Tests
                     var report = Ui.Find<Button>(form, "button_PdfRapor");
                     Assert.True(report.Enabled);
 
-                    Ui.SaveAs = pdf;
+                    Ui.FileName = pdf;
                     report.PerformClick();
                 });
             }
@@ -64,7 +64,7 @@ namespace TorteRel.Tests
                     Assert.Equal("Adet         :(0010)", klemens[0]);
                     Assert.Equal(11, klemens.Count);
 
-                    Ui.SaveAs = pdf;
+                    Ui.FileName = pdf;
                     Ui.Find<Button>(form, "button_PdfRapor").PerformClick();
                 });
             }

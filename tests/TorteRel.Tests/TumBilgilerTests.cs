@@ -41,7 +41,7 @@ namespace TorteRel.Tests
                     var report = Ui.Find<Button>(form, "button_rapor");
                     Assert.True(report.Enabled);
 
-                    Ui.SaveAs = pdf;
+                    Ui.FileName = pdf;
                     report.PerformClick();
                 });
             }
@@ -94,7 +94,7 @@ namespace TorteRel.Tests
                     var report = Ui.Find<Button>(form, "button_rapor");
                     Assert.True(report.Enabled);
 
-                    Ui.SaveAs = pdf;
+                    Ui.FileName = pdf;
                     report.PerformClick();
                 });
             }
@@ -149,7 +149,7 @@ namespace TorteRel.Tests
                     var report = Ui.Find<Button>(form, "button_rapor");
                     Assert.True(report.Enabled);
 
-                    Ui.SaveAs = pdf;
+                    Ui.FileName = pdf;
                     report.PerformClick();
                 });
             }

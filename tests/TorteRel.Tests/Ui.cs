@@ -19,8 +19,8 @@ namespace TorteRel.Tests
     {
         public static readonly List<string> Messages = new List<string>();
 
-        /// <summary>The file name typed into the next save dialog the product opens.</summary>
-        public static string SaveAs;
+        /// <summary>The file name typed into the next open or save dialog the product shows.</summary>
+        public static string FileName;
 
         public static void Run(Action<Form_AnaForm> body)
         {
@@ -28,9 +28,10 @@ namespace TorteRel.Tests
             var thread = new Thread(() =>
             {
                 Messages.Clear();
-                SaveAs = null;
+                FileName = null;
                 var timer = new System.Windows.Forms.Timer { Interval = 200 };
-                timer.Tick += (s, e) => CloseMessageBoxes();
+                // A dialog that is not laid out yet throws here; the next tick tries again.
+                timer.Tick += (s, e) => { try { CloseMessageBoxes(); } catch (InvalidOperationException) { } };
                 timer.Start();
                 var main = new Form_AnaForm();
                 try
@@ -57,12 +58,12 @@ namespace TorteRel.Tests
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
-                if (f.GetType().Name == "DialogForm" && SaveAs != null)
+                if (f.GetType().Name == "DialogForm" && FileName != null)
                 {
                     // Mono's file dialog: type the name into its editable combo, then press Save.
-                    f.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = SaveAs;
-                    f.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
-                    SaveAs = null;
+                    f.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = FileName;
+                    f.Controls.OfType<Button>().Single(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+                    FileName = null;
                     continue;
                 }
                 if (f.GetType().Name != "MessageBoxForm") continue;
