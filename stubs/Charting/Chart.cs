@@ -94,7 +94,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         /// <summary>X runs over the point indexes, Y over the values of the shown series.</summary>
         internal double Minimum
         {
-            get { return Vertical ? Math.Min(0, Values().DefaultIfEmpty(0).Min()) : 0; }
+            get { return Vertical ? Values().DefaultIfEmpty(0).Min() : 0; }
         }
 
         internal double Maximum
