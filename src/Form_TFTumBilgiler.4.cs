@@ -310,146 +310,56 @@ namespace TorteRel
         }
 
         /// <summary>
-        /// The meter writes all eight weekday switch times into S1 as one string of 32 digits (HHMM
-        /// × 8). For example, "0600170022000000..." becomes S1 "06:00", S2 "17:00", S3 "22:00" and
-        /// so on. A non-empty string shorter than 32 characters throws ArgumentOutOfRangeException.
+        /// Splits the raw string the meter wrote into the first box of a row over the row's eight
+        /// boxes: 32 digits as 8 × HH:MM for switch times, 8 digits as one tariff each. The
+        /// handler is detached while the boxes are written, and the raw string is returned for
+        /// the report. An empty box (a clear) splits nothing.
         /// </summary>
+        private string Bol(TextBox ilk, EventHandler handler, string satir, bool saat)
+        {
+            ilk.TextChanged -= handler;
+            string say = ilk.Text;
+            if (say != "")
+            {
+                for (int k = 0; k < 8; k++)
+                {
+                    ((TextBox)Controls.Find(satir + (k + 1), true)[0]).Text = saat
+                        ? say.Substring(4 * k, 2) + ":" + say.Substring(4 * k + 2, 2)
+                        : say.Substring(k, 1);
+                }
+            }
+            ilk.TextChanged += handler;
+            return say;
+        }
+
         private void textBox_haftaiciS1_TextChanged(object sender, EventArgs e)
         {
-            // The handler detaches itself so that writing the formatted time back into S1 does not
-            // run it again on "HH:MM".
-            textBox_haftaiciS1.TextChanged -= new EventHandler(this.textBox_haftaiciS1_TextChanged);
-            string say = textBox_haftaiciS1.Text;
-            // The raw digit string is saved before S1 is overwritten, because the report uses this
-            // value and not the formatted text.
-            haftaIciTarifeSaat = say;
-            if (say != "")
-            {
-                textBox_haftaiciS1.Text = say.Substring(0, 2) + ":" + say.Substring(2, 2);
-                textBox_haftaiciS2.Text = say.Substring(4, 2) + ":" + say.Substring(6, 2);
-                textBox_haftaiciS3.Text = say.Substring(8, 2) + ":" + say.Substring(10, 2);
-                textBox_haftaiciS4.Text = say.Substring(12, 2) + ":" + say.Substring(14, 2);
-                textBox_haftaiciS5.Text = say.Substring(16, 2) + ":" + say.Substring(18, 2);
-                textBox_haftaiciS6.Text = say.Substring(20, 2) + ":" + say.Substring(22, 2);
-                textBox_haftaiciS7.Text = say.Substring(24, 2) + ":" + say.Substring(26, 2);
-                textBox_haftaiciS8.Text = say.Substring(28, 2) + ":" + say.Substring(30, 2);
-            }
-            textBox_haftaiciS1.TextChanged += new EventHandler(this.textBox_haftaiciS1_TextChanged);
+            haftaIciTarifeSaat = Bol(textBox_haftaiciS1, textBox_haftaiciS1_TextChanged, "textBox_haftaiciS", true);
         }
 
-        /// <summary>
-        /// Same layout and rules as the weekday times: 32 digits split into eight HH:MM boxes, with
-        /// the raw string kept in CumartesiTarifeSaat.
-        /// </summary>
         private void textBox_cumartesiS1_TextChanged(object sender, EventArgs e)
         {
-            textBox_cumartesiS1.TextChanged -= new EventHandler(this.textBox_cumartesiS1_TextChanged);
-            string say = textBox_cumartesiS1.Text;
-            CumartesiTarifeSaat = say;
-            if (say != "")
-            {
-                textBox_cumartesiS1.Text = say.Substring(0, 2) + ":" + say.Substring(2, 2);
-                textBox_cumartesiS2.Text = say.Substring(4, 2) + ":" + say.Substring(6, 2);
-                textBox_cumartesiS3.Text = say.Substring(8, 2) + ":" + say.Substring(10, 2);
-                textBox_cumartesiS4.Text = say.Substring(12, 2) + ":" + say.Substring(14, 2);
-                textBox_cumartesiS5.Text = say.Substring(16, 2) + ":" + say.Substring(18, 2);
-                textBox_cumartesiS6.Text = say.Substring(20, 2) + ":" + say.Substring(22, 2);
-                textBox_cumartesiS7.Text = say.Substring(24, 2) + ":" + say.Substring(26, 2);
-                textBox_cumartesiS8.Text = say.Substring(28, 2) + ":" + say.Substring(30, 2);
-            }
-            textBox_cumartesiS1.TextChanged += new EventHandler(this.textBox_cumartesiS1_TextChanged);
+            CumartesiTarifeSaat = Bol(textBox_cumartesiS1, textBox_cumartesiS1_TextChanged, "textBox_cumartesiS", true);
         }
 
-        /// <summary>
-        /// Same layout and rules as the weekday times, with the raw string kept in PazarTarifeSaat.
-        /// </summary>
         private void textBox_PazarS1_TextChanged(object sender, EventArgs e)
         {
-            textBox_PazarS1.TextChanged -= new EventHandler(this.textBox_PazarS1_TextChanged);
-            string say = textBox_PazarS1.Text;
-            PazarTarifeSaat = say;
-            if (say != "")
-            {
-                textBox_PazarS1.Text = say.Substring(0, 2) + ":" + say.Substring(2, 2);
-                textBox_PazarS2.Text = say.Substring(4, 2) + ":" + say.Substring(6, 2);
-                textBox_PazarS3.Text = say.Substring(8, 2) + ":" + say.Substring(10, 2);
-                textBox_PazarS4.Text = say.Substring(12, 2) + ":" + say.Substring(14, 2);
-                textBox_PazarS5.Text = say.Substring(16, 2) + ":" + say.Substring(18, 2);
-                textBox_PazarS6.Text = say.Substring(20, 2) + ":" + say.Substring(22, 2);
-                textBox_PazarS7.Text = say.Substring(24, 2) + ":" + say.Substring(26, 2);
-                textBox_PazarS8.Text = say.Substring(28, 2) + ":" + say.Substring(30, 2);
-            }
-            textBox_PazarS1.TextChanged += new EventHandler(this.textBox_PazarS1_TextChanged);
+            PazarTarifeSaat = Bol(textBox_PazarS1, textBox_PazarS1_TextChanged, "textBox_PazarS", true);
         }
 
-        /// <summary>
-        /// The meter writes eight tariff numbers, one character per switch time, into T1. A
-        /// non-empty string shorter than 8 characters throws. The raw string is kept for the
-        /// report, and the handler is detached for the same reason as the time boxes.
-        /// </summary>
-        private void textBox_cumartesiT1_TextChanged(object sender, EventArgs e)
-        {
-            textBox_cumartesiT1.TextChanged -= new EventHandler(this.textBox_cumartesiT1_TextChanged);
-            string say = textBox_cumartesiT1.Text;
-            CumartesiDilim = say;
-            if (say != "")
-            {
-                textBox_cumartesiT1.Text = say.Substring(0, 1);
-                textBox_cumartesiT2.Text = say.Substring(1, 1);
-                textBox_cumartesiT3.Text = say.Substring(2, 1);
-                textBox_cumartesiT4.Text = say.Substring(3, 1);
-                textBox_cumartesiT5.Text = say.Substring(4, 1);
-                textBox_cumartesiT6.Text = say.Substring(5, 1);
-                textBox_cumartesiT7.Text = say.Substring(6, 1);
-                textBox_cumartesiT8.Text = say.Substring(7, 1);
-            }
-            textBox_cumartesiT1.TextChanged += new EventHandler(this.textBox_cumartesiT1_TextChanged);
-        }
-
-        /// <summary>
-        /// Same eight-character split as the Saturday tariffs, with the raw string kept in
-        /// haftaIciDilim.
-        /// </summary>
         private void textBox_haftaiciT1_TextChanged(object sender, EventArgs e)
         {
-            textBox_haftaiciT1.TextChanged -= new EventHandler(this.textBox_haftaiciT1_TextChanged);
-            string say = textBox_haftaiciT1.Text;
-            haftaIciDilim = say;
-            if (say != "")
-            {
-                textBox_haftaiciT1.Text = say.Substring(0, 1);
-                textBox_haftaiciT2.Text = say.Substring(1, 1);
-                textBox_haftaiciT3.Text = say.Substring(2, 1);
-                textBox_haftaiciT4.Text = say.Substring(3, 1);
-                textBox_haftaiciT5.Text = say.Substring(4, 1);
-                textBox_haftaiciT6.Text = say.Substring(5, 1);
-                textBox_haftaiciT7.Text = say.Substring(6, 1);
-                textBox_haftaiciT8.Text = say.Substring(7, 1);
-            }
-            textBox_haftaiciT1.TextChanged += new EventHandler(this.textBox_haftaiciT1_TextChanged);
+            haftaIciDilim = Bol(textBox_haftaiciT1, textBox_haftaiciT1_TextChanged, "textBox_haftaiciT", false);
         }
 
-        /// <summary>
-        /// Same eight-character split as the Saturday tariffs, with the raw string kept in
-        /// PazarDilim.
-        /// </summary>
+        private void textBox_cumartesiT1_TextChanged(object sender, EventArgs e)
+        {
+            CumartesiDilim = Bol(textBox_cumartesiT1, textBox_cumartesiT1_TextChanged, "textBox_cumartesiT", false);
+        }
+
         private void textBox_pazarT1_TextChanged(object sender, EventArgs e)
         {
-            textBox_pazarT1.TextChanged -= new EventHandler(this.textBox_pazarT1_TextChanged);
-            string say = textBox_pazarT1.Text;
-            PazarDilim = say;
-            if (say != "")
-            {
-                textBox_pazarT1.Text = say.Substring(0, 1);
-                textBox_pazarT2.Text = say.Substring(1, 1);
-                textBox_pazarT3.Text = say.Substring(2, 1);
-                textBox_pazarT4.Text = say.Substring(3, 1);
-                textBox_pazarT5.Text = say.Substring(4, 1);
-                textBox_pazarT6.Text = say.Substring(5, 1);
-                textBox_pazarT7.Text = say.Substring(6, 1);
-                textBox_pazarT8.Text = say.Substring(7, 1);
-            }
-            textBox_pazarT1.TextChanged += new EventHandler(this.textBox_pazarT1_TextChanged);
+            PazarDilim = Bol(textBox_pazarT1, textBox_pazarT1_TextChanged, "textBox_pazarT", false);
         }
 
         /// <summary>
