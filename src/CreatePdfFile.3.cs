@@ -979,7 +979,7 @@ namespace TorteRel
                 // The text block is closed before the logo is added as a document element.
                 content.EndText();
 
-                // The relative path is resolved against the current working directory. If the file
+                // The logo is read from the program's folder. If the file
                 // is not there, GetInstance throws, and no PDF is offered for saving.
                 iTextSharp.text.Image gif = iTextSharp.text.Image.GetInstance(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "logo.jpg"));
                 // Scales the logo to fit inside a 200 x 60 point box while keeping its aspect

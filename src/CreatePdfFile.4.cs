@@ -298,7 +298,7 @@ namespace TorteRel
             // most 60 high) and the address lines at 50 and 30.
             cb1.MoveTo(590,PageSize.A4.Height-760);
             cb1.LineTo(25,PageSize.A4.Height-760);
-            // The file is read relative to the working directory. If it is missing, GetInstance
+            // The file is read from the program's folder. If it is missing, GetInstance
             // throws and no report is produced.
             Image logo = Image.GetInstance(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "logo.jpg"));
             logo.ScaleToFit(200f, 60f);
