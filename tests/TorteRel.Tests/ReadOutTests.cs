@@ -76,6 +76,28 @@ namespace TorteRel.Tests
         }
 
         [Fact]
+        public void SecondReadingOnSameMeter_FillsItsBoxesToo()
+        {
+            using (var meter = new Meter("meter-mf.txt"))
+            {
+                Ui.Run(main =>
+                {
+                    Ui.SetPort(main, meter.Port);
+                    Ui.Click(main, "menu_mfReadout");
+                    var readOut = Ui.Child<Form_CynodexMf14K>(main);
+                    Ui.Find<Button>(readOut, "button_okumayap").PerformClick();
+                    Ui.Find<Button>(readOut, "button_okumayap").PerformClick();
+                    Assert.Equal("12345678", Ui.Find<TextBox>(readOut, "textBox_seriNo").Text);
+                    Ui.Click(main, "menu_mf08TumBilgiler");
+                    var form = Ui.Child<Form_MF08>(main);
+                    Ui.Find<Button>(form, "button_sayacOku").PerformClick();
+                    Assert.Equal(3, Ui.Messages.Count(m => m.Contains("Sayaç Okuma İşlemi tamamlandı")));
+                    Assert.Equal("12345678", Ui.Find<TextBox>(form, "textBox_seriNo").Text);
+                });
+            }
+        }
+
+        [Fact]
         public void SilentMeter_EndsInTimeOutWithReportDisabled()
         {
             using (var meter = new Meter("meter-mf.txt"))
