@@ -54,12 +54,18 @@ namespace TorteRel.Tests
             if (failure != null) throw new Exception(failure.Message, failure);
         }
 
+        static Form seenDialog;
+
         static void CloseMessageBoxes()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
                 if (f.GetType().Name == "DialogForm" && FileName != null)
                 {
+                    // Mono's dialog makes thumbnails of the folder's images (the program's logo) on a
+                    // thread that waits for this one; pressing Save before that is done deadlocks, so
+                    // a dialog is answered on the tick after the one that first sees it.
+                    if (f != seenDialog) { seenDialog = f; continue; }
                     // Mono's file dialog: type the name into its editable combo, then press Save.
                     f.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = FileName;
                     f.Controls.OfType<Button>().Single(b => b.Text == "Save" || b.Text == "Open").PerformClick();
