@@ -635,7 +635,7 @@ namespace TorteRel
             // label_tarihsaat
             // 
             this.label_tarihsaat.AutoSize = true;
-            this.label_tarihsaat.Location = new System.Drawing.Point(600, 14);
+            this.label_tarihsaat.Location = new System.Drawing.Point(724, 81);
             this.label_tarihsaat.Name = "label_tarihsaat";
             this.label_tarihsaat.Text = "Tarih   /   Saat";
             // 

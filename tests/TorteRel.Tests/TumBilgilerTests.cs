@@ -100,7 +100,8 @@ namespace TorteRel.Tests
             }
             string text = Ui.PdfText(pdf);
             Assert.Contains("12345678", text);
-            Assert.Contains("000023.456", text);
+            // The -T table's current-month row: T(2.8.0) .. T(2.8.4) as the meter answers them.
+            Assert.Matches(@"Güncel Ay +000023\.456 +000012\.197 +000006\.333 +000003\.284 +000001\.642", text);
         }
 
         [Fact]
