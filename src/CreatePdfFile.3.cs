@@ -996,6 +996,7 @@ namespace TorteRel
                 
                 SaveFileDialog Save = new SaveFileDialog();
                 Save.Filter = "Pdf Dosyası" + "|*.pdf";
+                Save.RestoreDirectory = true;
                 if (Save.ShowDialog() == DialogResult.OK)
                 {
                     // File.Create overwrites any existing file at the chosen path.
