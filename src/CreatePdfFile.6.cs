@@ -56,8 +56,8 @@ namespace TorteRel
             // write a decimal comma.
             string[] tamVe = toplam.Split(',', '.');
 
-            // Padding happens only below six digits; at six or more digits yeni stays empty before
-            // the decimals are appended.
+            // Padding happens only below six digits; at six or more digits the integer part is kept
+            // as it is before the decimals are appended.
             if (tamVe[0].Length < 6)
             {
                 char[] yeniKarakter = tamVe[0].ToCharArray();
@@ -72,6 +72,7 @@ namespace TorteRel
                 else if (yeniKarakter.Length == 5) yeni = "0" + yeniKarakter[0].ToString() + yeniKarakter[1].ToString() +
                         yeniKarakter[2].ToString() + yeniKarakter[3].ToString() + yeniKarakter[4].ToString();
             }
+            else yeni = tamVe[0];
             yeni = yeni + "." + tamVe[1].ToString();
             return yeni;
         }      
