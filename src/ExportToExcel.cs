@@ -49,26 +49,35 @@ namespace TorteRel
 
             // Headers go in row 1, so the pasted data starts at A2 directly below them.
             Microsoft.Office.Interop.Excel.Range CR = worKsheeT.Cells[2, 1];
-            for (int i = 0; i < dataGridView1.Columns.Count; i++)
+            var visibleCols = dataGridView1.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
+            for (int i = 0; i < visibleCols.Count; i++)
             {
-                worKsheeT.Cells[1, i + 1] = dataGridView1.Columns[i].HeaderText;
+                worKsheeT.Cells[1, i + 1] = visibleCols[i].HeaderText;
             }
             CR.Select();
             worKsheeT.PasteSpecial(CR, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, true);
 
-            worKbooK.SaveAs(_excelFileName, XlFileFormat.xlWorkbookNormal, misValue, misValue, misValue, misValue, XlSaveAsAccessMode.xlExclusive, misValue, misValue, misValue, misValue, misValue);
-            worKbooK.Close(true, misValue, misValue);
-            excel.Quit();
+            bool saved = false;
+            try
+            {
+                worKbooK.SaveAs(_excelFileName, XlFileFormat.xlWorkbookNormal, misValue, misValue, misValue, misValue, XlSaveAsAccessMode.xlExclusive, misValue, misValue, misValue, misValue, misValue);
+                saved = true;
+            }
+            finally
+            {
+                worKbooK.Close(saved, misValue, misValue);
+                excel.Quit();
 
-            // COM objects are released from innermost to outermost after Quit so the Excel process
-            // can exit.
-            releaseObject(worKsheeT);
-            releaseObject(worKbooK);
-            releaseObject(excel);
-            Clipboard.Clear();
+                // COM objects are released from innermost to outermost after Quit so the Excel process
+                // can exit.
+                releaseObject(worKsheeT);
+                releaseObject(worKbooK);
+                releaseObject(excel);
+                Clipboard.Clear();
 
-            dataGridView1.ClearSelection();
-            dataGridView1.RowHeadersVisible = true;
+                dataGridView1.ClearSelection();
+                dataGridView1.RowHeadersVisible = true;
+            }
         }
 
         /// <summary>
