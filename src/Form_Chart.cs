@@ -103,23 +103,23 @@ namespace TorteRel
                 {
                     // double.Parse uses the current culture. A decimal separator that doesn't
                     // match it, or empty text, throws FormatException and stops the fill partway.
-                    vrmsA.Points.AddXY(oku.Field<string>(0), double.Parse(oku.Field<string>(4)));
-                    vrmsB.Points.AddXY(oku.Field<string>(0), double.Parse(oku.Field<string>(5)));
-                    vrmsC.Points.AddXY(oku.Field<string>(0), double.Parse(oku.Field<string>(6)));
+                    vrmsA.Points.AddXY(oku.Field<string>(0), double.Parse(oku.Field<string>(4), NumberStyles.Float));
+                    vrmsB.Points.AddXY(oku.Field<string>(0), double.Parse(oku.Field<string>(5), NumberStyles.Float));
+                    vrmsC.Points.AddXY(oku.Field<string>(0), double.Parse(oku.Field<string>(6), NumberStyles.Float));
                 }
 
                 foreach (DataRow oku in m_RawData.Rows)
                 {
-                    irmsA.Points.AddXY(oku.Field<string>(0), double.Parse(oku.Field<string>(7)));
-                    irmsB.Points.AddXY(oku.Field<string>(0), double.Parse(oku.Field<string>(8)));
-                    irmsC.Points.AddXY(oku.Field<string>(0), double.Parse(oku.Field<string>(9)));
+                    irmsA.Points.AddXY(oku.Field<string>(0), double.Parse(oku.Field<string>(7), NumberStyles.Float));
+                    irmsB.Points.AddXY(oku.Field<string>(0), double.Parse(oku.Field<string>(8), NumberStyles.Float));
+                    irmsC.Points.AddXY(oku.Field<string>(0), double.Parse(oku.Field<string>(9), NumberStyles.Float));
                 }
 
                 foreach (DataRow oku in m_RawData.Rows)
                 {
-                    seriesAktif.Points.AddXY(oku.Field<string>(0), double.Parse(oku.Field<string>(1)));
-                    seriesIndktif.Points.AddXY(oku.Field<string>(0), double.Parse(oku.Field<string>(2)));
-                    seriesKapasitif.Points.AddXY(oku.Field<string>(0), double.Parse(oku.Field<string>(3)));
+                    seriesAktif.Points.AddXY(oku.Field<string>(0), double.Parse(oku.Field<string>(1), NumberStyles.Float));
+                    seriesIndktif.Points.AddXY(oku.Field<string>(0), double.Parse(oku.Field<string>(2), NumberStyles.Float));
+                    seriesKapasitif.Points.AddXY(oku.Field<string>(0), double.Parse(oku.Field<string>(3), NumberStyles.Float));
                 }
             }
 
@@ -132,7 +132,7 @@ namespace TorteRel
             {
                 foreach (DataRow oku in m_RawData.Rows)
                 {
-                    seriesAktif.Points.AddXY(oku.Field<string>(0), double.Parse(oku.Field<string>(1)));
+                    seriesAktif.Points.AddXY(oku.Field<string>(0), double.Parse(oku.Field<string>(1), NumberStyles.Float));
                 }
             }
 
@@ -145,9 +145,9 @@ namespace TorteRel
             {
                 foreach (DataRow oku in m_RawData.Rows)
                 {
-                    seriesAktif.Points.AddXY(oku.Field<string>(0), double.Parse(oku.Field<string>(1)));
-                    vrmsA.Points.AddXY(oku.Field<string>(0), double.Parse(oku.Field<string>(2)));
-                    irmsA.Points.AddXY(oku.Field<string>(0), double.Parse(oku.Field<string>(3)));
+                    seriesAktif.Points.AddXY(oku.Field<string>(0), double.Parse(oku.Field<string>(1), NumberStyles.Float));
+                    vrmsA.Points.AddXY(oku.Field<string>(0), double.Parse(oku.Field<string>(2), NumberStyles.Float));
+                    irmsA.Points.AddXY(oku.Field<string>(0), double.Parse(oku.Field<string>(3), NumberStyles.Float));
                 }
             }
 
