@@ -137,11 +137,9 @@ namespace TorteRel
                 // entry, and later elements are left as they are. Continuing the example,
                 // "\x02(X)" becomes "(X)".
                 geciciArray[0] = geciciArray[0].Trim('\x2');
-                // The list is cleared only when it holds two or more items. With zero or one item
-                // nothing is removed, so a single item left from an earlier read stays at the top
-                // and the new entries follow it. Every other event-log branch below uses the same
-                // rule.
-                if (comboBox_klemensSon.Items.Count > 1)
+                // The list is cleared whenever it holds any item, so nothing from an earlier read
+                // stays. Every other event-log branch below uses the same rule.
+                if (comboBox_klemensSon.Items.Count > 0)
                 {
                     comboBox_klemensSon.Items.Clear();
                 }
@@ -150,7 +148,7 @@ namespace TorteRel
                 // The bound Length - 1 skips the last element. When the reply ends in '\n', that
                 // element is the empty text after it. When it does not, the last real entry is
                 // left out. A reply with no '\n' has one element, so the loop adds nothing, and
-                // with the rule above the old list may stay.
+                // with the rule above the list is left empty.
                 for (int i = 0; i < geciciArray.Length - 1; i++)
                 {
                     // sayac always equals i, so entries are labelled strictly by position. Even
@@ -181,8 +179,8 @@ namespace TorteRel
                 // first entry. For example, "\x0296.71*01(X)" becomes "\x02(X)" and then "(X)".
                 geciciArray[0] = geciciArray[0].Replace("96.71*01", "");
                 geciciArray[0] = geciciArray[0].Trim('\x2');
-                // Cleared only when two or more items are present, as in the plain log.
-                if (comboBox_Klemens1.Items.Count > 1)
+                // Cleared whenever any item is present, as in the plain log.
+                if (comboBox_Klemens1.Items.Count > 0)
                 {
                     comboBox_Klemens1.Items.Clear();
                 }
@@ -210,7 +208,7 @@ namespace TorteRel
                 string[] geciciArray = okunanVeri.Split('\n');
                 geciciArray[0] = geciciArray[0].Replace("96.71*02", "");
                 geciciArray[0] = geciciArray[0].Trim('\x2');
-                if (comboBox_Klemens2.Items.Count > 1)
+                if (comboBox_Klemens2.Items.Count > 0)
                 {
                     comboBox_Klemens2.Items.Clear();
                 }
@@ -238,8 +236,8 @@ namespace TorteRel
                 geciciArray[0] = geciciArray[0].Replace("96.71*03", "");
                 geciciArray[0] = geciciArray[0].Trim('\x2');
 
-                // One leftover item survives, as in the other logs.
-                if (comboBox_Klemens3.Items.Count > 1)
+                // Cleared whenever any item is present, as in the other logs.
+                if (comboBox_Klemens3.Items.Count > 0)
                 {
                     comboBox_Klemens3.Items.Clear();
                 }
@@ -266,7 +264,7 @@ namespace TorteRel
                 string[] geciciArray = okunanVeri.Split('\n');
                 geciciArray[0] = geciciArray[0].Replace("96.71*04", "");
                 geciciArray[0] = geciciArray[0].Trim('\x2');
-                if (comboBox_Klemens4.Items.Count > 1)
+                if (comboBox_Klemens4.Items.Count > 0)
                 {
                     comboBox_Klemens4.Items.Clear();
                 }
@@ -293,7 +291,7 @@ namespace TorteRel
                 string[] geciciArray = okunanVeri.Split('\n');
                 geciciArray[0] = geciciArray[0].Replace("96.71*05", "");
                 geciciArray[0] = geciciArray[0].Trim('\x2');
-                if (comboBox_Klemens5.Items.Count > 1)
+                if (comboBox_Klemens5.Items.Count > 0)
                 {
                     comboBox_Klemens5.Items.Clear();
                 }
@@ -320,7 +318,7 @@ namespace TorteRel
                 string[] geciciArray = okunanVeri.Split('\n');
                 geciciArray[0] = geciciArray[0].Replace("96.71*06", "");
                 geciciArray[0] = geciciArray[0].Trim('\x2');
-                if (comboBox_Klemens6.Items.Count > 1)
+                if (comboBox_Klemens6.Items.Count > 0)
                 {
                     comboBox_Klemens6.Items.Clear();
                 }
@@ -348,7 +346,7 @@ namespace TorteRel
                 geciciArray[0] = geciciArray[0].Replace("96.71*07", "");
                 geciciArray[0] = geciciArray[0].Trim('\x2');
 
-                if (comboBox_Klemens7.Items.Count > 1)
+                if (comboBox_Klemens7.Items.Count > 0)
                 {
                     comboBox_Klemens7.Items.Clear();
                 }
@@ -376,7 +374,7 @@ namespace TorteRel
                 geciciArray[0] = geciciArray[0].Replace("96.71*08", "");
                 geciciArray[0] = geciciArray[0].Trim('\x2');
 
-                if (comboBox_Klemens8.Items.Count > 1)
+                if (comboBox_Klemens8.Items.Count > 0)
                 {
                     comboBox_Klemens8.Items.Clear();
                 }
@@ -404,7 +402,7 @@ namespace TorteRel
                 geciciArray[0] = geciciArray[0].Replace("96.71*09", "");
                 geciciArray[0] = geciciArray[0].Trim('\x2');
 
-                if (comboBox_Klemens9.Items.Count > 1)
+                if (comboBox_Klemens9.Items.Count > 0)
                 {
                     comboBox_Klemens9.Items.Clear();
                 }
@@ -432,7 +430,7 @@ namespace TorteRel
                 geciciArray[0] = geciciArray[0].Replace("96.71*10", "");
                 geciciArray[0] = geciciArray[0].Trim('\x2');
 
-                if (comboBox_Klemens10.Items.Count > 1)
+                if (comboBox_Klemens10.Items.Count > 0)
                 {
                     comboBox_Klemens10.Items.Clear();
                 }
@@ -460,7 +458,7 @@ namespace TorteRel
                 geciciArray[0] = geciciArray[0].Replace("96.71*11", "");
                 geciciArray[0] = geciciArray[0].Trim('\x2');
 
-                if (comboBox_Klemens11.Items.Count > 1)
+                if (comboBox_Klemens11.Items.Count > 0)
                 {
                     comboBox_Klemens11.Items.Clear();
                 }
@@ -488,7 +486,7 @@ namespace TorteRel
                 geciciArray[0] = geciciArray[0].Replace("96.71*12", "");
                 geciciArray[0] = geciciArray[0].Trim('\x2');
 
-                if (comboBox_Klemens12.Items.Count > 1)
+                if (comboBox_Klemens12.Items.Count > 0)
                 {
                     comboBox_Klemens12.Items.Clear();
                 }
@@ -519,7 +517,7 @@ namespace TorteRel
                 // before the STX trim.
                 geciciArray[0] = geciciArray[0].Replace("96.77.6", "");
                 geciciArray[0] = geciciArray[0].Trim('\x2');
-                if (comboBox_MGuncel.Items.Count > 1)
+                if (comboBox_MGuncel.Items.Count > 0)
                 {
                     comboBox_MGuncel.Items.Clear();
                 }
@@ -547,7 +545,7 @@ namespace TorteRel
                 string[] geciciArray = okunanVeri.Split('\n');
                 geciciArray[0] = geciciArray[0].Replace("96.77.6*01", "");
                 geciciArray[0] = geciciArray[0].Trim('\x2');
-                if (comboBox_MA1.Items.Count > 1)
+                if (comboBox_MA1.Items.Count > 0)
                 {
                     comboBox_MA1.Items.Clear();
                 }
@@ -574,7 +572,7 @@ namespace TorteRel
                 string[] geciciArray = okunanVeri.Split('\n');
                 geciciArray[0] = geciciArray[0].Replace("96.77.6*02", "");
                 geciciArray[0] = geciciArray[0].Trim('\x2');
-                if (comboBox_MA2.Items.Count > 1)
+                if (comboBox_MA2.Items.Count > 0)
                 {
                     comboBox_MA2.Items.Clear();
                 }
@@ -602,7 +600,7 @@ namespace TorteRel
                 geciciArray[0] = geciciArray[0].Replace("96.77.6*03", "");
                 geciciArray[0] = geciciArray[0].Trim('\x2');
 
-                if (comboBox_MA3.Items.Count > 1)
+                if (comboBox_MA3.Items.Count > 0)
                 {
                     comboBox_MA3.Items.Clear();
                 }
@@ -629,7 +627,7 @@ namespace TorteRel
                 string[] geciciArray = okunanVeri.Split('\n');
                 geciciArray[0] = geciciArray[0].Replace("96.77.6*04", "");
                 geciciArray[0] = geciciArray[0].Trim('\x2');
-                if (comboBox_MA4.Items.Count > 1)
+                if (comboBox_MA4.Items.Count > 0)
                 {
                     comboBox_MA4.Items.Clear();
                 }
@@ -656,7 +654,7 @@ namespace TorteRel
                 string[] geciciArray = okunanVeri.Split('\n');
                 geciciArray[0] = geciciArray[0].Replace("96.77.6*05", "");
                 geciciArray[0] = geciciArray[0].Trim('\x2');
-                if (comboBox_MA5.Items.Count > 1)
+                if (comboBox_MA5.Items.Count > 0)
                 {
                     comboBox_MA5.Items.Clear();
                 }
@@ -683,7 +681,7 @@ namespace TorteRel
                 string[] geciciArray = okunanVeri.Split('\n');
                 geciciArray[0] = geciciArray[0].Replace("96.77.6*06", "");
                 geciciArray[0] = geciciArray[0].Trim('\x2');
-                if (comboBox_MA6.Items.Count > 1)
+                if (comboBox_MA6.Items.Count > 0)
                 {
                     comboBox_MA6.Items.Clear();
                 }
@@ -711,7 +709,7 @@ namespace TorteRel
                 geciciArray[0] = geciciArray[0].Replace("96.77.6*07", "");
                 geciciArray[0] = geciciArray[0].Trim('\x2');
 
-                if (comboBox_MA7.Items.Count > 1)
+                if (comboBox_MA7.Items.Count > 0)
                 {
                     comboBox_MA7.Items.Clear();
                 }
@@ -739,7 +737,7 @@ namespace TorteRel
                 geciciArray[0] = geciciArray[0].Replace("96.77.6*08", "");
                 geciciArray[0] = geciciArray[0].Trim('\x2');
 
-                if (comboBox_MA8.Items.Count > 1)
+                if (comboBox_MA8.Items.Count > 0)
                 {
                     comboBox_MA8.Items.Clear();
                 }
@@ -767,7 +765,7 @@ namespace TorteRel
                 geciciArray[0] = geciciArray[0].Replace("96.77.6*09", "");
                 geciciArray[0] = geciciArray[0].Trim('\x2');
 
-                if (comboBox_MA9.Items.Count > 1)
+                if (comboBox_MA9.Items.Count > 0)
                 {
                     comboBox_MA9.Items.Clear();
                 }
@@ -795,7 +793,7 @@ namespace TorteRel
                 geciciArray[0] = geciciArray[0].Replace("96.77.6*10", "");
                 geciciArray[0] = geciciArray[0].Trim('\x2');
 
-                if (comboBox_MA10.Items.Count > 1)
+                if (comboBox_MA10.Items.Count > 0)
                 {
                     comboBox_MA10.Items.Clear();
                 }
@@ -823,7 +821,7 @@ namespace TorteRel
                 geciciArray[0] = geciciArray[0].Replace("96.77.6*11", "");
                 geciciArray[0] = geciciArray[0].Trim('\x2');
 
-                if (comboBox_MA11.Items.Count > 1)
+                if (comboBox_MA11.Items.Count > 0)
                 {
                     comboBox_MA11.Items.Clear();
                 }
@@ -851,7 +849,7 @@ namespace TorteRel
                 geciciArray[0] = geciciArray[0].Replace("96.77.6*12", "");
                 geciciArray[0] = geciciArray[0].Trim('\x2');
 
-                if (comboBox_MA12.Items.Count > 1)
+                if (comboBox_MA12.Items.Count > 0)
                 {
                     comboBox_MA12.Items.Clear();
                 }
