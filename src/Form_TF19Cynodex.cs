@@ -99,9 +99,8 @@ namespace TorteRel
                 string[] arry = okunanVeri.Split('(');
                 arry[0] = arry[0].Replace("96.71", "");
                 arry[0] = arry[0].Trim('\u0002');
-                // Piece 11 is taken to be the last one, where ETX sits. The reply must split into
-                // at least 12 pieces or this throws.
-                arry[11] = arry[11].Trim('\u0003');
+                // The last piece is the one where ETX sits.
+                arry[arry.Length - 1] = arry[arry.Length - 1].Trim('\u0003');
                 int ayac = 0;
                 comboBox_klemens.Items.Add("Adet         :" + "(" + arry[1].ToString());
                 for (int a = 2; a < arry.Length; a++)
@@ -375,7 +374,7 @@ namespace TorteRel
                         catch (TimeoutException ex)
                         {
                             Sayici += 1;
-                            if (Sayici == 4)
+                            if (Sayici >= 4)
                             {
                                 MessageBox.Show("Bir Hata Oluştu : " + ex.Message, "Time Out Hatası", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 return;
@@ -401,11 +400,17 @@ namespace TorteRel
                             try
                             {
                                 // The byte right after ETX is the check byte. If reading it fails,
-                                // the request is resent without counting toward Sayici.
+                                // the request is resent and the failure counts toward Sayici.
                                 checksumBegendigin = frm._sp.ReadByte();
                             }
-                            catch (Exception)
+                            catch (Exception ex)
                             {
+                                Sayici += 1;
+                                if (Sayici >= 4)
+                                {
+                                    MessageBox.Show("Bir Hata Oluştu : " + ex.Message, "Time Out Hatası", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    return;
+                                }
                                 goto EKSIK;
                             }
                             checksumBegendigin_str = checksumBegendigin_str + (char)checksumBegendigin;
