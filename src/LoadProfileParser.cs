@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace TorteRel
 {
@@ -311,12 +312,12 @@ namespace TorteRel
             int mi = Convert.ToInt32(hex.Substring(s + 8, l), 16);
 
 
-            // Built as "dd.MM.yyyy HH:mm" and re-parsed with the current culture, so parsing
-            // depends on the machine's date settings. An invalid day or month throws
+            // Built as "dd.MM.yyyy HH:mm" and parsed with that exact pattern, so parsing does not
+            // depend on the machine's date settings. An invalid day or month throws
             // FormatException.
             string srr = d.ToString("00") + "." + m.ToString("00") + "." + Y.ToString("0000") + " " + h.ToString("00") + ":" + mi.ToString("00");
 
-            return Convert.ToDateTime(srr);
+            return DateTime.ParseExact(srr, "dd.MM.yyyy HH:mm", CultureInfo.InvariantCulture);
         }
         public DateTime ParsDateValue(string readStr)
         {
