@@ -82,9 +82,19 @@ namespace TorteRel
                         {
                             // ETX is part of the checksummed text, while STX is not.
                             OkunanString += ((Char)OkunanInteger).ToString();
-                            // If the checksum byte cannot be read, the same request is sent again.
+                            // If the checksum byte cannot be read, the same request is sent again, and the
+                            // failure counts toward the limit of four.
                             try { f2 = frm._sp.ReadByte(); }
-                            catch (Exception) { tekrar = true; break; }
+                            catch (Exception ex)
+                            {
+                                Sayici++;
+                                if (Sayici == 4)
+                                {
+                                    MessageBox.Show("Bir Hata Oluştu : " + ex.Message, "Time Out Hatası", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    return;
+                                }
+                                else { tekrar = true; break; }
+                            }
                             ffy += ((Char)f2).ToString();
                             break;
                         }

@@ -229,8 +229,14 @@ namespace TorteRel
                                     c2 = frm._sp.ReadByte();
 
                                 }
-                                catch (Exception)
+                                catch (Exception hata)
                                 {
+                                    sayac++;
+                                    if (sayac == 4)
+                                    {
+                                        MessageBox.Show("Bir Hata Oluştu : " + hata.Message, "Time Out Hatası", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                        return;
+                                    }
                                     tekrarGonder = true;
                                     break;
                                 }

@@ -214,7 +214,16 @@ namespace TorteRel
                         {
                             OkunanString += ((Char)OkunanInteger).ToString();
                             try { f2 = frm._sp.ReadByte(); }
-                            catch (Exception) { tekrar = true; break; }
+                            catch (Exception ex)
+                            {
+                                Sayici++;
+                                if (Sayici == 4)
+                                {
+                                    MessageBox.Show("Bir Hata Oluştu : " + ex.Message, "Time Out Hatası", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    return;
+                                }
+                                else { tekrar = true; break; }
+                            }
                             ffy += ((Char)f2).ToString();
                             break;
                         }
