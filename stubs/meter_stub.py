@@ -7,7 +7,8 @@ on one end of a socat pseudo-terminal pair, from a data file of register values.
 
 Data file: one register per line as the meter sends it, `<obis>(<value>)...`; `\\n` stands for a
 line feed inside a value; the line starting with `/` is the identification reply; `#` starts a
-comment. The meter's own serial number is its 0.0.0 value: a sign-on naming another serial gets
+comment; a register line starting with `!` is answered without its check byte, as by a meter that
+drops it. The meter's own serial number is its 0.0.0 value: a sign-on naming another serial gets
 no answer, and neither does anything else until a sign-on that fits.
 """
 import os
@@ -18,7 +19,7 @@ SOH, STX, ETX, ACK = b'\x01', b'\x02', b'\x03', b'\x06'
 
 
 def load(path):
-    ident, registers = None, {}
+    ident, registers, unchecked = None, {}, set()
     with open(path, encoding='ascii') as f:
         for line in f:
             line = line.rstrip('\r\n')
@@ -27,8 +28,11 @@ def load(path):
             if line.startswith('/'):
                 ident = line + '\r\n'
                 continue
+            if line.startswith('!'):
+                line = line[1:]
+                unchecked.add(key(line[:line.index('(')]))
             registers[key(line[:line.index('(')])] = line.replace('\\n', '\n') + '\n'
-    return ident, registers
+    return ident, registers, unchecked
 
 
 def key(obis):
@@ -44,7 +48,7 @@ def bcc(data):
     return bytes([value])
 
 
-def serve(port, ident, registers):
+def serve(port, ident, registers, unchecked):
     serial = re.search(r'\((.*?)\)', registers.get('0.0.0', '()')).group(1)
     fd = os.open(port, os.O_RDWR | os.O_NOCTTY)
     buf, active = b'', False
@@ -80,7 +84,7 @@ def serve(port, ident, registers):
                     obis = message[4:end].decode('ascii')
                     obis = obis[:obis.index('(')] if '(' in obis else obis
                     payload = registers.get(key(obis), '(ERROR)\n').encode('ascii') + ETX
-                    os.write(fd, STX + payload + bcc(payload))
+                    os.write(fd, STX + payload + (b'' if key(obis) in unchecked else bcc(payload)))
             else:
                 buf = buf[1:]
 

@@ -7,14 +7,19 @@ namespace TorteRel.Tests
 {
     /// <summary>
     /// The load-profile parsers, on records built from their layout comments, under the culture
-    /// the program is used with (dates are parsed with the current culture).
+    /// the program is used with.
     /// </summary>
     public class ParserTests
     {
         static void Turkish(Action test)
         {
+            InCulture("tr-TR", test);
+        }
+
+        static void InCulture(string name, Action test)
+        {
             CultureInfo before = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("tr-TR");
+            Thread.CurrentThread.CurrentCulture = new CultureInfo(name);
             try { test(); }
             finally { Thread.CurrentThread.CurrentCulture = before; }
         }
@@ -40,6 +45,8 @@ namespace TorteRel.Tests
                 string[] second = parser.ParseVeri(Record2);
                 Assert.Equal(new[] { "0,155", "0,050", "0,100", "0,050" }, new[] { second[16], second[17], second[18], second[19] });
             });
+            // Day and month stay in place on a machine that writes the month first.
+            InCulture("en-US", () => Assert.Equal("5/14/2024 10:30:00 AM", new LoadProfileParser().ParseVeri(Record1)[1]));
         }
 
         [Fact]

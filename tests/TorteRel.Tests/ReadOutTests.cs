@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
 
@@ -76,6 +77,29 @@ namespace TorteRel.Tests
         }
 
         [Fact]
+        public void TfReadOut_ListsAShorterCoverLog()
+        {
+            string data = Path.Combine(Path.GetTempPath(), "meter-tf-two-cover-events.txt");
+            File.WriteAllText(data, Regex.Replace(File.ReadAllText(Path.Combine(Meter.Stubs, "meter-tf.txt")),
+                @"\n96\.71\(.*", "\n96.71(0002)(24-05-10 08:10)(24-05-10 09:13)"));
+            using (var meter = new Meter(data))
+            {
+                Ui.Run(main =>
+                {
+                    Ui.SetPort(main, meter.Port);
+                    Ui.Click(main, "menu_tfReadout");
+                    var form = Ui.Child<Form_TF19Cynodex>(main);
+                    Ui.Find<Button>(form, "button_oku").PerformClick();
+                    Assert.Contains(Ui.Messages, m => m.Contains("Sayaç Okuma İşlemi tamamlandı"));
+                    var klemens = Ui.Find<ComboBox>(form, "comboBox_klemens").Items.Cast<string>().ToList();
+                    Assert.Equal(3, klemens.Count);
+                    Assert.Equal("Adet         :(0002)", klemens[0]);
+                    Assert.StartsWith("Kapandı  :(24-05-10 09:13)", klemens[2]);
+                });
+            }
+        }
+
+        [Fact]
         public void SecondReadingOnSameMeter_FillsItsBoxesToo()
         {
             using (var meter = new Meter("meter-mf.txt"))
@@ -93,6 +117,31 @@ namespace TorteRel.Tests
                     Ui.Find<Button>(form, "button_sayacOku").PerformClick();
                     Assert.Equal(3, Ui.Messages.Count(m => m.Contains("Sayaç Okuma İşlemi tamamlandı")));
                     Assert.Equal("12345678", Ui.Find<TextBox>(form, "textBox_seriNo").Text);
+                });
+            }
+        }
+
+        [Theory]
+        [InlineData("meter-mf.txt", "menu_mfReadout", "button_okumayap")]
+        [InlineData("meter-tf.txt", "menu_tfReadout", "button_oku")]
+        [InlineData("meter-mf.txt", "menu_mf08TumBilgiler", "button_sayacOku")]
+        [InlineData("meter-mf.txt", "menu_mf14TumBilgiler", "button_sayacOku")]
+        [InlineData("meter-tf.txt", "menu_tfTumBilgiler", "button_Read")]
+        public void MeterThatDropsCheckByte_EndsInTimeOut(string dataFile, string menuItem, string readButton)
+        {
+            string data = Path.Combine(Path.GetTempPath(), "meter-no-check-byte.txt");
+            File.WriteAllText(data, File.ReadAllText(Path.Combine(Meter.Stubs, dataFile)).Replace("\n0.0.0(", "\n!0.0.0("));
+            using (var meter = new Meter(data))
+            // A read that resends for ever is ended by taking the meter away.
+            using (new System.Threading.Timer(_ => meter.Dispose(), null, 60000, System.Threading.Timeout.Infinite))
+            {
+                Ui.Run(main =>
+                {
+                    Ui.SetPort(main, meter.Port);
+                    Ui.Click(main, menuItem);
+                    Ui.Find<Button>(main.ActiveMdiChild, readButton).PerformClick();
+                    Assert.Contains(Ui.Messages, m => m.StartsWith("Time Out Hatası"));
+                    Assert.DoesNotContain(Ui.Messages, m => m.Contains("Sayaç Okuma İşlemi tamamlandı"));
                 });
             }
         }

@@ -71,7 +71,10 @@ namespace TorteRel.Tests
         {
             string pdf = Path.Combine(Path.GetTempPath(), "mf08.pdf");
             File.Delete(pdf);
-            using (var meter = new Meter("meter-mf.txt"))
+            // The oldest month's four tariffs add up to 100000 kWh or more.
+            string data = Path.Combine(Path.GetTempPath(), "meter-mf-large.txt");
+            File.WriteAllText(data, File.ReadAllText(Path.Combine(Meter.Stubs, "meter-mf.txt")).Replace("1.8.1*12(000179.753", "1.8.1*12(099979.753"));
+            using (var meter = new Meter(data))
             {
                 Ui.Run(main =>
                 {
@@ -102,6 +105,7 @@ namespace TorteRel.Tests
             Assert.Contains("12345678", text);
             // The -T table's current-month row: T(2.8.0) .. T(2.8.4) as the meter answers them.
             Assert.Matches(@"Güncel Ay +000023\.456 +000012\.197 +000006\.333 +000003\.284 +000001\.642", text);
+            Assert.Contains("100145.679", text);
         }
 
         [Fact]
