@@ -5,8 +5,8 @@ using System.Windows.Forms;
 namespace TorteRel
 {
     /// <summary>
-    /// The members Form_MF14Cynodex.cs and .2.cs use: fields, the constructor, Ayrac and the
-    /// reading, after Form_CynodexMf14K.
+    /// The members Form_MF14Cynodex.cs and Form_MF14Cynodex.Display.cs use: fields, the
+    /// constructor, Ayrac and the reading, after Form_CynodexMf14K.
     /// </summary>
     public partial class Form_MF14Cynodex
     {
