@@ -169,13 +169,13 @@ namespace TorteRel
                     }
                     String veri = Convert.ToString(obislist[index]);
                     frm._sp.Write(veri);
-                    string byteCheck = string.Empty;
+                    string checksumHesap = string.Empty;
                     int singleByte = 0;
                     string GelenDeger = string.Empty;
                     // A short pause gives the meter time to start answering before the first read.
                     System.Threading.Thread.Sleep(50);
-                    int c2 = 0;
-                    string byteCheck2 = string.Empty;
+                    int checksumGelen = 0;
+                    string checksumGelenStr = string.Empty;
                     bool tekrarGonder = false;
                     while (true)
                     {
@@ -218,7 +218,7 @@ namespace TorteRel
                                 GelenDeger += Convert.ToChar(singleByte);
                                 try
                                 {
-                                    c2 = frm._sp.ReadByte();
+                                    checksumGelen = frm._sp.ReadByte();
 
                                 }
                                 catch (Exception hata)
@@ -233,7 +233,7 @@ namespace TorteRel
                                     break;
                                 }
 
-                                byteCheck2 += Convert.ToChar(c2);
+                                checksumGelenStr += Convert.ToChar(checksumGelen);
                                 break;
                             }
                             else
@@ -260,12 +260,12 @@ namespace TorteRel
                             result ^= GelenDeger[i];
                         }
 
-                        byteCheck = result.ToString();
+                        checksumHesap = result.ToString();
                     }
 
                     // Only a matching checksum moves on to the next register and resets the
                     // mismatch count. A mismatch resends the same request.
-                    if (byteCheck2 == byteCheck)
+                    if (checksumGelenStr == checksumHesap)
                     {
                         index += 1;
                         sayac2 = 0;
@@ -287,8 +287,8 @@ namespace TorteRel
                         frm._sp.DiscardInBuffer();
                         frm._sp.DiscardOutBuffer();
                         GelenDeger = string.Empty;
-                        byteCheck = string.Empty;
-                        byteCheck2 = string.Empty;
+                        checksumHesap = string.Empty;
+                        checksumGelenStr = string.Empty;
                     }
                 }
 

@@ -46,9 +46,9 @@ namespace TorteRel
                     OkunanString = string.Empty;
                     OkunanInteger = 0;
                     Thread.Sleep(50);
-                    String f1 = String.Empty;
-                    int f2 = 0;
-                    String ffy = String.Empty;
+                    String checksumHesap = String.Empty;
+                    int checksumGelen = 0;
+                    String checksumGelenStr = String.Empty;
                     bool tekrar = false;
                     // Collects one reply byte by byte. STX is dropped, ETX is kept, and the byte
                     // after ETX is the checksum.
@@ -84,7 +84,7 @@ namespace TorteRel
                             OkunanString += ((Char)OkunanInteger).ToString();
                             // If the checksum byte cannot be read, the same request is sent again, and the
                             // failure counts toward the limit of four.
-                            try { f2 = frm._sp.ReadByte(); }
+                            try { checksumGelen = frm._sp.ReadByte(); }
                             catch (Exception ex)
                             {
                                 Sayici++;
@@ -95,7 +95,7 @@ namespace TorteRel
                                 }
                                 else { tekrar = true; break; }
                             }
-                            ffy += ((Char)f2).ToString();
+                            checksumGelenStr += ((Char)checksumGelen).ToString();
                             break;
                         }
                         else OkunanString += ((Char)OkunanInteger).ToString();
@@ -107,15 +107,15 @@ namespace TorteRel
                     // The checksum is the XOR of every character from the first one after STX up
                     // to and including ETX. For example, the text "1" followed by ETX gives 0x31 ^
                     // 0x03 = 0x32, so the byte after ETX must be '2'.
-                    f1 = OkunanString[0].ToString();
+                    checksumHesap = OkunanString[0].ToString();
                     for (int ci = 1; ci < OkunanString.Length; ci++)
                     {
-                        f1 = ((char)(f1[0] ^ OkunanString[ci])).ToString();
+                        checksumHesap = ((char)(checksumHesap[0] ^ OkunanString[ci])).ToString();
                     }
                     }
-                    // ffy holds one character and f1 holds one character, so this compares the
+                    // checksumGelenStr and checksumHesap hold one character each, so this compares the
                     // received checksum with the computed one.
-                    if (ffy == f1)
+                    if (checksumGelenStr == checksumHesap)
                     {
                         i++;
                         // A verified reply is the only place the timeout count is cleared during
@@ -131,8 +131,8 @@ namespace TorteRel
                         frm._sp.DiscardInBuffer();
                         frm._sp.DiscardOutBuffer();
                         OkunanString = string.Empty;
-                        f1 = string.Empty;
-                        ffy = string.Empty;
+                        checksumHesap = string.Empty;
+                        checksumGelenStr = string.Empty;
                     }
                 }
                 button_rapor.Enabled = true;

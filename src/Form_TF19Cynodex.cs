@@ -362,8 +362,8 @@ namespace TorteRel
                     Thread.Sleep(50);
 
                     string checksumHesap = string.Empty;
-                    int checksumBegendigin = 0;
-                    string checksumBegendigin_str = string.Empty;
+                    int checksumGelen = 0;
+                    string checksumGelenStr = string.Empty;
                     while (true)
                     {
                         try
@@ -401,7 +401,7 @@ namespace TorteRel
                             {
                                 // The byte right after ETX is the check byte. If reading it fails,
                                 // the request is resent and the failure counts toward Sayici.
-                                checksumBegendigin = frm._sp.ReadByte();
+                                checksumGelen = frm._sp.ReadByte();
                             }
                             catch (Exception ex)
                             {
@@ -413,7 +413,7 @@ namespace TorteRel
                                 }
                                 goto EKSIK;
                             }
-                            checksumBegendigin_str = checksumBegendigin_str + (char)checksumBegendigin;
+                            checksumGelenStr = checksumGelenStr + (char)checksumGelen;
                             break;
                         }
                         OkunanString = OkunanString + (char)OkunanInteger;
@@ -436,7 +436,7 @@ namespace TorteRel
                         }
                         checksumHesap = checksum.ToString();
                     }
-                    if (checksumBegendigin_str == checksumHesap)
+                    if (checksumGelenStr == checksumHesap)
                     {
                         i += 1;
                         Sayici = 0;
@@ -458,7 +458,7 @@ namespace TorteRel
                         {
                             frm._sp.DiscardInBuffer();
                             frm._sp.DiscardOutBuffer();
-                            OkunanString = string.Empty; checksumHesap = string.Empty; checksumBegendigin_str = string.Empty;
+                            OkunanString = string.Empty; checksumHesap = string.Empty; checksumGelenStr = string.Empty;
                         }
 
                     }

@@ -186,9 +186,9 @@ namespace TorteRel
                     OkunanString = string.Empty;
                     OkunanInteger = 0;
                     Thread.Sleep(50);
-                    String f1 = String.Empty;
-                    int f2 = 0;
-                    String ffy = String.Empty;
+                    String checksumHesap = String.Empty;
+                    int checksumGelen = 0;
+                    String checksumGelenStr = String.Empty;
                     bool tekrar = false;
                     // STX is dropped, ETX is kept, and the byte after ETX is the checksum.
                     while (true)
@@ -213,7 +213,7 @@ namespace TorteRel
                         else if (OkunanInteger == 3)
                         {
                             OkunanString += ((Char)OkunanInteger).ToString();
-                            try { f2 = frm._sp.ReadByte(); }
+                            try { checksumGelen = frm._sp.ReadByte(); }
                             catch (Exception ex)
                             {
                                 Sayici++;
@@ -224,7 +224,7 @@ namespace TorteRel
                                 }
                                 else { tekrar = true; break; }
                             }
-                            ffy += ((Char)f2).ToString();
+                            checksumGelenStr += ((Char)checksumGelen).ToString();
                             break;
                         }
                         else OkunanString += ((Char)OkunanInteger).ToString();
@@ -234,13 +234,13 @@ namespace TorteRel
                     if (OkunanString != "")
                     {
                         // XOR of every character after STX up to and including ETX.
-                        f1 = OkunanString[0].ToString();
+                        checksumHesap = OkunanString[0].ToString();
                         for (int ci = 1; ci < OkunanString.Length; ci++)
                         {
-                            f1 = ((char)(f1[0] ^ OkunanString[ci])).ToString();
+                            checksumHesap = ((char)(checksumHesap[0] ^ OkunanString[ci])).ToString();
                         }
                     }
-                    if (ffy == f1)
+                    if (checksumGelenStr == checksumHesap)
                     {
                         Sayici = 0;
                         VeriyiYaz(i, OkunanString);
@@ -252,8 +252,8 @@ namespace TorteRel
                         frm._sp.DiscardInBuffer();
                         frm._sp.DiscardOutBuffer();
                         OkunanString = string.Empty;
-                        f1 = string.Empty;
-                        ffy = string.Empty;
+                        checksumHesap = string.Empty;
+                        checksumGelenStr = string.Empty;
                     }
                 }
                 button_rapor.Enabled = true;
