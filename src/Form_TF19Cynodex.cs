@@ -101,13 +101,13 @@ namespace TorteRel
                 arry[0] = arry[0].Trim('\u0002');
                 // The last piece is the one where ETX sits.
                 arry[arry.Length - 1] = arry[arry.Length - 1].Trim('\u0003');
-                int ayac = 0;
+                int sayac = 0;
                 comboBox_klemens.Items.Add("Adet         :" + "(" + arry[1].ToString());
                 for (int a = 2; a < arry.Length; a++)
                 {
                     // Even positions from piece 2 onward are openings and odd positions are
                     // closings.
-                    if (ayac % 2 == 0)
+                    if (sayac % 2 == 0)
                     {
                         comboBox_klemens.Items.Add("Açıldı      :" + "(" + arry[a].ToString());
                     }
@@ -115,7 +115,7 @@ namespace TorteRel
                     {
                         comboBox_klemens.Items.Add("Kapandı  :" + "(" + arry[a].ToString());
                     }
-                    ayac++;
+                    sayac++;
                 }
                 comboBox_klemens.Update();
             }
