@@ -37,41 +37,41 @@ namespace TorteRel
                 Clipboard.SetDataObject(dataObj);
 
             Microsoft.Office.Interop.Excel.Application excel;
-            Microsoft.Office.Interop.Excel.Workbook worKbooK;
-            Microsoft.Office.Interop.Excel.Worksheet worKsheeT;
+            Microsoft.Office.Interop.Excel.Workbook workBook;
+            Microsoft.Office.Interop.Excel.Worksheet workSheet;
 
             object misValue = System.Reflection.Missing.Value;
 
             excel = new Microsoft.Office.Interop.Excel.Application();
-            worKbooK = excel.Workbooks.Add(misValue);
+            workBook = excel.Workbooks.Add(misValue);
             // Worksheets is 1-based in Excel interop.
-            worKsheeT = worKbooK.Worksheets[1];
+            workSheet = workBook.Worksheets[1];
 
             // Headers go in row 1, so the pasted data starts at A2 directly below them.
-            Microsoft.Office.Interop.Excel.Range CR = worKsheeT.Cells[2, 1];
+            Microsoft.Office.Interop.Excel.Range CR = workSheet.Cells[2, 1];
             var visibleCols = dataGridView1.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
             for (int i = 0; i < visibleCols.Count; i++)
             {
-                worKsheeT.Cells[1, i + 1] = visibleCols[i].HeaderText;
+                workSheet.Cells[1, i + 1] = visibleCols[i].HeaderText;
             }
             CR.Select();
-            worKsheeT.PasteSpecial(CR, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, true);
+            workSheet.PasteSpecial(CR, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, true);
 
             bool saved = false;
             try
             {
-                worKbooK.SaveAs(_excelFileName, XlFileFormat.xlWorkbookNormal, misValue, misValue, misValue, misValue, XlSaveAsAccessMode.xlExclusive, misValue, misValue, misValue, misValue, misValue);
+                workBook.SaveAs(_excelFileName, XlFileFormat.xlWorkbookNormal, misValue, misValue, misValue, misValue, XlSaveAsAccessMode.xlExclusive, misValue, misValue, misValue, misValue, misValue);
                 saved = true;
             }
             finally
             {
-                worKbooK.Close(saved, misValue, misValue);
+                workBook.Close(saved, misValue, misValue);
                 excel.Quit();
 
                 // COM objects are released from innermost to outermost after Quit so the Excel process
                 // can exit.
-                releaseObject(worKsheeT);
-                releaseObject(worKbooK);
+                releaseObject(workSheet);
+                releaseObject(workBook);
                 releaseObject(excel);
                 Clipboard.Clear();
 
