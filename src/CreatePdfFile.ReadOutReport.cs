@@ -981,12 +981,12 @@ namespace TorteRel
 
                 // The logo is read from the program's folder. If the file
                 // is not there, GetInstance throws, and no PDF is offered for saving.
-                iTextSharp.text.Image gif = iTextSharp.text.Image.GetInstance(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "logo.jpg"));
+                iTextSharp.text.Image logo = iTextSharp.text.Image.GetInstance(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "logo.jpg"));
                 // Scales the logo to fit inside a 200 x 60 point box while keeping its aspect
                 // ratio.
-                gif.ScaleToFit(200f, 60f);
-                gif.SetAbsolutePosition(50f, 25F);
-                document.Add(gif);
+                logo.ScaleToFit(200f, 60f);
+                logo.SetAbsolutePosition(50f, 25F);
+                document.Add(logo);
                 #endregion
 
                 // The document must be closed first so the PDF is complete. Closing the document
