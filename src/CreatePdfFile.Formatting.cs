@@ -73,7 +73,7 @@ namespace TorteRel
                         yeniKarakter[2].ToString() + yeniKarakter[3].ToString() + yeniKarakter[4].ToString();
             }
             else yeni = tamVe[0];
-            yeni = yeni + "." + tamVe[1].ToString();
+            yeni = yeni + "." + tamVe[1];
             return yeni;
         }      
     }

@@ -160,7 +160,6 @@ namespace TorteRel
         /// </summary>
         public void DataLoad(DataTable table)
         {
-            m_RawData = new DataTable();
             m_RawData = table.Copy();
         }
 

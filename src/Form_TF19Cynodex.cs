@@ -102,18 +102,18 @@ namespace TorteRel
                 // The last piece is the one where ETX sits.
                 arry[arry.Length - 1] = arry[arry.Length - 1].Trim('\u0003');
                 int sayac = 0;
-                comboBox_klemens.Items.Add("Adet         :" + "(" + arry[1].ToString());
+                comboBox_klemens.Items.Add("Adet         :" + "(" + arry[1]);
                 for (int a = 2; a < arry.Length; a++)
                 {
                     // Even positions from piece 2 onward are openings and odd positions are
                     // closings.
                     if (sayac % 2 == 0)
                     {
-                        comboBox_klemens.Items.Add("Açıldı      :" + "(" + arry[a].ToString());
+                        comboBox_klemens.Items.Add("Açıldı      :" + "(" + arry[a]);
                     }
                     else
                     {
-                        comboBox_klemens.Items.Add("Kapandı  :" + "(" + arry[a].ToString());
+                        comboBox_klemens.Items.Add("Kapandı  :" + "(" + arry[a]);
                     }
                     sayac++;
                 }
