@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Text.RegularExpressions;
 using System.Threading;
 
 namespace TorteRel.Tests
@@ -24,6 +25,14 @@ namespace TorteRel.Tests
             for (int i = 0; i < 100 && !(File.Exists(Port) && File.Exists(Port + "-stub")); i++) Thread.Sleep(50);
             if (dataFile != null)
                 stub = Start("python3", Path.Combine(Stubs, "meter_stub.py") + " " + Port + "-stub " + Path.Combine(Stubs, dataFile));
+        }
+
+        /// <summary>A copy of a stubs/ data file with its lines matching pattern replaced, for one test.</summary>
+        public static string DataWith(string dataFile, string pattern, string replacement)
+        {
+            string copy = Path.Combine(Path.GetTempPath(), "meter-variant.txt");
+            File.WriteAllText(copy, Regex.Replace(File.ReadAllText(Path.Combine(Stubs, dataFile)), pattern, replacement));
+            return copy;
         }
 
         static Process Start(string file, string args)

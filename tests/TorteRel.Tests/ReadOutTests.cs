@@ -1,6 +1,5 @@
 using System.IO;
 using System.Linq;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
 
@@ -79,10 +78,7 @@ namespace TorteRel.Tests
         [Fact]
         public void TfReadOut_ListsAShorterCoverLog()
         {
-            string data = Path.Combine(Path.GetTempPath(), "meter-tf-two-cover-events.txt");
-            File.WriteAllText(data, Regex.Replace(File.ReadAllText(Path.Combine(Meter.Stubs, "meter-tf.txt")),
-                @"\n96\.71\(.*", "\n96.71(0002)(24-05-10 08:10)(24-05-10 09:13)"));
-            using (var meter = new Meter(data))
+            using (var meter = new Meter(Meter.DataWith("meter-tf.txt", @"(?m)^96\.71\(.*", "96.71(0002)(24-05-10 08:10)(24-05-10 09:13)")))
             {
                 Ui.Run(main =>
                 {
@@ -129,9 +125,7 @@ namespace TorteRel.Tests
         [InlineData("meter-tf.txt", "menu_tfTumBilgiler", "button_Read")]
         public void MeterThatDropsCheckByte_EndsInTimeOut(string dataFile, string menuItem, string readButton)
         {
-            string data = Path.Combine(Path.GetTempPath(), "meter-no-check-byte.txt");
-            File.WriteAllText(data, File.ReadAllText(Path.Combine(Meter.Stubs, dataFile)).Replace("\n0.0.0(", "\n!0.0.0("));
-            using (var meter = new Meter(data))
+            using (var meter = new Meter(Meter.DataWith(dataFile, @"(?m)^0\.0\.0\(", "!0.0.0(")))
             // A read that resends for ever is ended by taking the meter away.
             using (new System.Threading.Timer(_ => meter.Dispose(), null, 60000, System.Threading.Timeout.Infinite))
             {

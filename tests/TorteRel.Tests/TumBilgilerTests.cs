@@ -72,9 +72,7 @@ namespace TorteRel.Tests
             string pdf = Path.Combine(Path.GetTempPath(), "mf08.pdf");
             File.Delete(pdf);
             // The oldest month's four tariffs add up to 100000 kWh or more.
-            string data = Path.Combine(Path.GetTempPath(), "meter-mf-large.txt");
-            File.WriteAllText(data, File.ReadAllText(Path.Combine(Meter.Stubs, "meter-mf.txt")).Replace("1.8.1*12(000179.753", "1.8.1*12(099979.753"));
-            using (var meter = new Meter(data))
+            using (var meter = new Meter(Meter.DataWith("meter-mf.txt", @"1\.8\.1\*12\(000179\.753", "1.8.1*12(099979.753")))
             {
                 Ui.Run(main =>
                 {
